@@ -4,12 +4,10 @@ namespace Welririx.AssetManagement.SolidWaste
 	using System.Collections;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Serialization;
 	using Welririx.AssetManagement;
 	
 	

@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.SolidWaste
 	using System;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
 
 	using Welririx.Core;
 	using Welririx.Core.Attachments;

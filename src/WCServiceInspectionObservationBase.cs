@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.SolidWaste {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.Xml.Schema;

@@ -1,7 +1,6 @@
 #region Using directives
 
 using System;
-using System.ComponentModel;
 using System.Resources;
 using System.Runtime.Serialization;
 

@@ -3,7 +3,6 @@ using System.Data;
 
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
 using Welririx.Core;
 using Welririx.Core.Business;

@@ -4,8 +4,6 @@ namespace Welririx.AssetManagement.SolidWaste
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Util;
-	using Welririx.Core.Logging;
 	using System;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;

@@ -4,10 +4,7 @@ namespace Welririx.AssetManagement.SolidWaste
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Util;
-	using Welririx.Core.Logging;
 	using System;
-	using System.ComponentModel;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;

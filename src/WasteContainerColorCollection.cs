@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.SolidWaste
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Data.FilterDataTypes;
 	using Welririx.Core.Attributes;
 
 	/// <summary>

@@ -1,13 +1,11 @@
 namespace Welririx.AssetManagement.SolidWaste
 {
 	using System;
-	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.Security.Permissions;
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Data.FilterDataTypes;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Attributes;
 

@@ -2,11 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data.ErrorTableTypeInfo;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Text;
 
 using Welririx.AssetManagement;
 

@@ -3,16 +3,11 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
-using System.ComponentModel;
 
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Search;
-using Welririx.Core.Data.Pidm;
-using Welririx.Core.Data.Version;
 using Welririx.Core.Data.Paging;
 
 using Welririx.AssetManagement.SolidWaste;

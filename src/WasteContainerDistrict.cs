@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 
 using System.Runtime.Serialization;
@@ -10,7 +9,6 @@ using Welririx.Core;
 
 using Welririx.AssetManagement.SolidWaste;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -2,12 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.SystemLibraries;
 
 namespace Welririx.AssetManagement.SolidWaste {
 	[Serializable]

@@ -1,15 +1,11 @@
 namespace Welririx.AssetManagement.SolidWaste {
     using System;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Attachments;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
-    using Welririx.Core.SystemLibraries;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class WasteContainerSubAreaBase : Welririx.Core.ComponentCode, IWasteContainerSubAreaBase, Welririx.Core.Business.IComponentCode, Welririx.Core.Business.IComponent, Welririx.Core.Business.INonValidateComponent, Welririx.Core.Business.IReadOnlyComponent, System.IDisposable, System.Xml.Serialization.IXmlSerializable, Welririx.Core.Business.ITransactable, Welririx.Core.Business.IStateManager {

@@ -5,13 +5,10 @@ namespace Welririx.AssetManagement.SolidWaste
    using System.Runtime.Serialization;
    using Welririx.Core;
    using Welririx.Core.Business;
-   using Welririx.Core.Business.Extensions;
-   using Welririx.Core.Queries;
    using Welririx.Core.Attributes;
    using Welririx.Core.Data;
    using Welririx.Core.Data.Paging;
    using System.CodeDom.Compiler;
-   using AssetManagement.Attachments;
    
    /// <summary>
    /// Lets you view and maintain Waste Containment Subarea codes, such as FIRE, LADIES, and SOUTHWEST.

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Welririx.AssetManagement.SolidWaste
+{
+    /// <summary>
+    /// A waste container contents code (table WASTECONTCONTENTS).
+    /// </summary>
+    [Serializable]
+    public class WasteContainerContents : WasteContainerContentsBase, IWasteContainerContents
+    {
+        public WasteContainerContents() : base()
+        {
+        }
+
+        public WasteContainerContents(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Welririx.AssetManagement.SolidWaste
+{
+    /// <summary>
+    /// A waste container location code (table WASTECONTLOC).
+    /// </summary>
+    [Serializable]
+    public class WasteContainerLocation : WasteContainerLocationBase, IWasteContainerLocation
+    {
+        public WasteContainerLocation() : base()
+        {
+        }
+
+        public WasteContainerLocation(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+}

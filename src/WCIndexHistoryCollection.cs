@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
 using System;
 using Welririx.AssetManagement;

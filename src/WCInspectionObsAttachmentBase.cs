@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Data.SqlTypes;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 

@@ -1,13 +1,9 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Builder;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
-using Welririx.Core.Collections.Generic;
 using Welririx.Core.Attributes;
-using Welririx.Core.SessionManagement;
 
 namespace Welririx.AssetManagement.SolidWaste
 {

@@ -7,15 +7,11 @@ namespace Welririx.AssetManagement.SolidWaste
 	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 	using Welririx.Core;
-	using Welririx.Core.Security ;
 	using Welririx.Core.Data ;
 	using Welririx.Core.Business ;
-	using Welririx.Core.Utility ;
 	using Welririx.Core.Attributes ;
-	using Welririx.Core.Formula.Lib ;
 	using Welririx.AssetManagement;
 	using Welririx.AssetManagement.SolidWaste;
-	using Res = Database.LocalizedResources.AssetManagement__SolidWaste__WCLinkComponent;
 
 	using System.Diagnostics.CodeAnalysis;
 

@@ -6,15 +6,9 @@ namespace Welririx.AssetManagement.SolidWaste
 	using System.Xml;
 	using System.Xml.Serialization;
 	using Welririx.Core;
-	using Welririx.Core.Security ;
 	using Welririx.Core.Data ;
 	using Welririx.Core.Business ;
-	using Welririx.Core.Utility;
-	using Welririx.Core.Formula.Lib;
 	using Welririx.Core.Attributes;	
-	using Welririx.Security.Cryptography;
-	using Res = Database.LocalizedResources.AssetManagement__SolidWaste__WCLinkComponent;
-	using TypeUtil;
 	using Welririx.AssetManagement ;
 
 	[GeneratedCode("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")] 

@@ -4,12 +4,9 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Data.Business;
-using Welririx.GISLib;
 using Welririx.Resources;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Library;
 
 
 namespace Welririx.AssetManagement.SolidWaste

@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
 
 namespace Welririx.AssetManagement.SolidWaste {
 

@@ -8,14 +8,8 @@ namespace Welririx.AssetManagement.SolidWaste
 	using Welririx.Core;
 	using Welririx.Core.Attachments;
 	using Welririx.Core.Business;
-	using Welririx.Core.Cache;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Base;
-	using Welririx.Core.Data.Commands;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Localization;
-	using Welririx.Core.Logging;
-	using Welririx.AssetManagement.Data;
 	using Welririx.AssetManagement;
 
 	[GeneratedCode("Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.SolidWaste
 {

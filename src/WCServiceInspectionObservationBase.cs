@@ -334,7 +334,7 @@ namespace Welririx.AssetManagement.SolidWaste {
         public virtual IWCInspectionObsAttachmentCollection InspectionAttachments {
             get {
                 Welririx.Core.Business.IComponent oComponent = null;
-                Welririx.Core.Result opResult = this.GetChild("Welririx.AssetManagement.SolidWaste.WCInspectionObsAttachmentCollection", "InspectionAttachments", ref oComponent);
+                Welririx.Core.Result opResult = this.GetChild("Welririx.AssetManagement.SolidWaste.WCInspectionObsAttachmentCollection", "InspectionAttachments", out oComponent);
                 if ((opResult[0].Code == Welririx.Core.ResultCode.CF_COMPONENT_CREATEDEFAULT)) {
                     ((IWCInspectionObsAttachmentCollectionBase)(oComponent)).Observation = this._wCServiceInspectionObservationBaseData.OBSKEY;
                 }

@@ -3,7 +3,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.ResultRows;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.SolidWaste {
     using Welririx.Core.Attributes;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.Exceptions;
         
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
@@ -460,7 +459,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 						_wCServiceInspectionTypeBaseData.UOW = " ";							
 						_wCServiceInspectionTypeBaseData.SetNotNull("UOW");
 					}
-					loadChildResults = base.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", out childAssetUnitOfMeasure, true);
+					loadChildResults = base.GetChild("Welririx.AssetManagement.AssetUnitOfMeasure", "UnitOfWork", ref childAssetUnitOfMeasure, true);
             		if (loadChildResults[0].Code == ResultCode.AlreadyLoaded)
 					{
                         ((IComponentCode)childAssetUnitOfMeasure).Code = _wCServiceInspectionTypeBaseData.UOW;

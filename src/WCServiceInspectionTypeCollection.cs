@@ -5,7 +5,6 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.ResultRows;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.SolidWaste

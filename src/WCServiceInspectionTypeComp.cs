@@ -7,14 +7,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Faults;
-using Welririx.Core.Commands;
-using Welririx.Core.Messaging;
-using Welririx.Core.Messaging.UnitOfWork;
-using Welririx.Core.Security;
 
-using Welririx.AssetManagement.SolidWasteInfo;
-using Welririx.AssetManagement.SolidWasteResources;
 
 #endregion
 

@@ -2,10 +2,8 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Interfaces;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Cedar;
 
 namespace Welririx.AssetManagement.SolidWaste
 {

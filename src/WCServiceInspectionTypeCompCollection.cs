@@ -7,10 +7,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Faults;
 
-using Welririx.AssetManagement.SolidWasteInfo;
-using Welririx.AssetManagement.SolidWasteResources;
 
 #endregion
 

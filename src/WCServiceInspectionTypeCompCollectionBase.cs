@@ -9,10 +9,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Messaging;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.SolidWasteResources;
 
 #endregion
 

@@ -3,11 +3,9 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Utility;
 
 namespace Welririx.AssetManagement.SolidWaste
 {

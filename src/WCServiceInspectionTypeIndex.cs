@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.ApplicationID;
-using Welririx.Core.BusinessRules;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.SystemAdministration.LDM;
 using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.SolidWaste
 {

@@ -63,7 +63,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     this._wCServiceInspectionTypeIndexBaseData.SetNotNull("INDEXKEY");
                 }
                 
-                oResult = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", out oIndex, true);
+                oResult = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref oIndex, true);
                 
                 if (oResult[0].Code == 30)
                 {
@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     this._wCServiceInspectionTypeIndexBaseData.SetNotNull("INSPTYPEKEY");
                 }
                 
-                oResult = GetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspectionType", out oInspectionType, true);
+                oResult = GetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspectionType", ref oInspectionType, true);
                 
                 if (oResult[0].Code == 30)
                 {

@@ -3,17 +3,10 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.ApplicationID;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRules;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Attributes;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Diagnostics.ACE;
-using Welririx.Core.Security;
-using Welririx.Core.SystemAdministration.LDM;
-using Welririx.Core.Threading;
 using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.SolidWaste
 {

@@ -399,14 +399,14 @@ namespace Welririx.AssetManagement.SolidWaste
 				// create the schema from the protected schema info above
 				DataSource oDS = new DataSource();
 				SchemaLoader oSchemaLoader = ServerApplication.GetSchemaLoader(this.GetProvider());
-				oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.SolidWaste", "WCServiceInspectionTypeObSeverity.ObservationDefinitionKey", ref oSchema);
+				oResult = oSchemaLoader.GenerateSchemaByCommonID("AssetManagement.SolidWaste", "WCServiceInspectionTypeObSeverity.ObservationDefinitionKey", out oSchema);
 				if (oResult.IsSuccess)
 				{
 					oResult = oDS.Init(oSchema, this.GetProvider());
 				}
 				if (oResult.IsSuccess)
 				{
-					oResult = oDS.Select_AsSingleTable(oSelect, oWhere, ref oDataSetPager);
+					oResult = oDS.Select_AsSingleTable(oSelect, oWhere, out oDataSetPager);
 				}
 				if (oResult.IsSuccess)
 				{

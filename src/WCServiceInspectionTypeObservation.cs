@@ -4,9 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Policy;
 using Welririx.Core.Attributes;
-using Welririx.Business.Attributes;
 
 namespace Welririx.AssetManagement.SolidWaste
 {

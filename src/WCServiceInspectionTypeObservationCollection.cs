@@ -5,17 +5,11 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.Threading;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Query;
 
-using Welririx.Business.Query;
-using Welririx.Business.Configuration;
-using Welririx.Business.Attributes;
 
 namespace Welririx.AssetManagement.SolidWaste
 {

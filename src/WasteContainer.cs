@@ -1,10 +1,7 @@
 using System;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.Logging;
 using Welririx.Core;
-using Welririx.Data;
-using Welririx.Security;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.SolidWaste
     using Welririx.Core.Business;
     using Welririx.Resources;
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class WasteContainerBase : Welririx.AssetManagement.SimpleAsset, IWasteContainerBase
     {
         public virtual string LengthUOM

@@ -6,13 +6,8 @@ namespace Welririx.AssetManagement.SolidWaste
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Business;
-	using Welririx.Utilities;
-	using Welririx.Data;
-	using Welririx.AssetManagement.SolidWaste.Data;
 	using Welririx.AssetManagement;
 	using Welririx.AssetManagement.Building;
-	using Welririx.Attachments;
 
 	#endregion
 

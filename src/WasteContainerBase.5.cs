@@ -3,14 +3,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Common.DataClass;
-using Welririx.Business.Framework;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.Business;
-using Welririx.AssetManagement.Businesses;
-using Welririx.AssetManagement.Assets;
-using Welririx.AssetManagement.Relationship;
 
 namespace Welririx.AssetManagement.SolidWaste
 {

@@ -1,7 +1,4 @@
 using Welririx.AssetManagement;
-using Welririx.Core.Data.QueryInformation;
-using Welririx.Core.Logging;
-using Welririx.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
 namespace Welririx.AssetManagement.SolidWaste
@@ -31,7 +28,7 @@ namespace Welririx.AssetManagement.SolidWaste
 
             // The parent asset columns are appended only when this class's own schema loads
             // successfully; on failure that result is returned unchanged.
-            oResult = this.GetSchemaTable(out oTable);
+            oResult = GetSchemaTable(out oTable);
 
             if (oResult.IsSuccess)
             {

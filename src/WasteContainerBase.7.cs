@@ -7,11 +7,9 @@ namespace Welririx.AssetManagement.SolidWaste
     using Welririx.AssetManagement;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.ComponentDesc;
     /// <summary>
     /// Welririx.AssetManagement.SolidWaste.WasteContainerBase Class Declaration
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class WasteContainerBase : Welririx.AssetManagement.SimpleAsset, IWasteContainerBase
     {
         #region SetDataValue

@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.Logging;
 using Welririx.Core;
-using Welririx.Data;
-using Welririx.Security;
 using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.SolidWaste 

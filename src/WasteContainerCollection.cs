@@ -6,7 +6,6 @@ using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DataAccess;
 namespace Welririx.AssetManagement.SolidWaste
 {
 	/// <summary>

@@ -12,8 +12,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             Code<WasteContainerDistrict>("D1", "North");
             Code<WasteContainerDistrict>("D2", "South");
 
-            WasteContainerDistrict loaded = New<WasteContainerDistrict>();
-            loaded.Code = "D1";
+            WasteContainerDistrict loaded = Lookup<WasteContainerDistrict>("D1");
             Assert.True(loaded.LoadByKey().IsSuccess);
             Assert.Equal("North", loaded.Description);
 
@@ -30,12 +29,10 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             colors.Load();
             Assert.Equal(2, colors.Count);
 
-            WasteContainerDistrict reread = New<WasteContainerDistrict>();
-            reread.Code = "D1";
+            WasteContainerDistrict reread = Lookup<WasteContainerDistrict>("D1");
             Assert.Equal("Far north", reread.Description);
             Assert.True(reread.Delete().IsSuccess);
-            WasteContainerDistrict gone = New<WasteContainerDistrict>();
-            gone.Code = "D1";
+            WasteContainerDistrict gone = Lookup<WasteContainerDistrict>("D1");
             Assert.True(gone.LoadByKey().IsNoDataFound);
         }
 
@@ -58,8 +55,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
         public void ValueOfTheWrongTypeIsRefusedAndLeftAsItWas()
         {
             Code<WasteContainerMaterial>("STEEL", "Steel");
-            WasteContainerMaterial material = New<WasteContainerMaterial>();
-            material.Code = "STEEL";
+            WasteContainerMaterial material = Lookup<WasteContainerMaterial>("STEEL");
 
             Welririx.Core.Result result = material.SetDataValue("DESCRIPT", 42);
 
@@ -74,16 +70,14 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
         public void FailedAddRollsBackAndReportsTheFailure()
         {
             Code<WasteContainerCondition>("GOOD", "Good");
-            WasteContainerCondition duplicate = New<WasteContainerCondition>();
-            duplicate.Code = "GOOD";
+            WasteContainerCondition duplicate = Lookup<WasteContainerCondition>("GOOD");
             duplicate.Description = "Other";
 
             Welririx.Core.Result result = duplicate.Add();
 
             Assert.False(result.IsSuccess);
             Assert.Contains(result, r => r.Code == 2031);
-            WasteContainerCondition stored = New<WasteContainerCondition>();
-            stored.Code = "GOOD";
+            WasteContainerCondition stored = Lookup<WasteContainerCondition>("GOOD");
             Assert.Equal("Good", stored.Description);
         }
     }

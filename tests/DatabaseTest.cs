@@ -25,10 +25,17 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
 
         protected T Code<T>(string code, string description) where T : ComponentCode
         {
-            T row = New<T>();
-            row.Code = code;
+            T row = Lookup<T>(code);
             row.Description = description;
             Assert.True(row.Add().IsSuccess);
+            return row;
+        }
+
+        /// <summary>A code-table row by its code, as a lookup property takes it.</summary>
+        protected T Lookup<T>(string code) where T : ComponentCode
+        {
+            T row = New<T>();
+            row.Code = code;
             return row;
         }
 

@@ -37,6 +37,8 @@ namespace Welririx.Core.Business
 
         internal string TableName => m_sTableName;
 
+        internal IEnumerable<string> KeyColumnNames => KeyColumns.Select(k => k.Column);
+
         /// <summary>The user the host made the component for.</summary>
         public UserInfo UserInfo { get; set; }
 
@@ -200,7 +202,8 @@ namespace Welririx.Core.Business
             m_bLoadTried = true;
         }
 
-        private static object EmptyValue(string dataType) => dataType switch
+        /// <summary>The null default of a column's data type.</summary>
+        internal static object EmptyValue(string dataType) => dataType switch
         {
             "I" => NullDefault.IntDefault,
             "S" => NullDefault.ShortDefault,
@@ -238,7 +241,10 @@ namespace Welririx.Core.Business
 
         #region Saving
 
-        public virtual Result Add() => Run("A_" + m_sTableName, AddInternal, 2031);
+        public virtual Result Add() => AddRow();
+
+        /// <summary>Adds the row in a transaction of its own name.</summary>
+        internal Result AddRow() => Run("A_" + m_sTableName, AddInternal, 2031);
 
         public virtual Result Update() => Run("U_" + m_sTableName, UpdateInternal, 2032);
 

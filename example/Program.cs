@@ -103,3 +103,100 @@ Show("WasteContainer.Add WC-003 condition XX", refused.Add());
 WasteContainer absent = New<WasteContainer>();
 absent.SetDataValue("UNITID", "WC-003");
 Show("  WasteContainer.LoadByID WC-003", absent.LoadByID());
+
+// Inspection types with their component types, details, indexes, observations and severities.
+Console.WriteLine("== Inspection types");
+AssetUnitOfMeasure each = New<AssetUnitOfMeasure>();
+each.Code = "EA";
+each.Description = "Each";
+Show("AssetUnitOfMeasure.Add EA", each.Add());
+WCServiceInspectionType InspectionType(int key, string name, DateTime expires)
+{
+    WCServiceInspectionType type = New<WCServiceInspectionType>();
+    type.InspectionTypeKey = key;
+    type.InspectionType = name;
+    type.UnitOfWork = each;
+    type.UsesComponents = true;
+    type.ObservationSetting = (InspectionObservation)'R';
+    type.ExpireDate = expires;
+    Show($"WCServiceInspectionType.Add {key} {name}", type.Add());
+    return type;
+}
+WCServiceInspectionType weekly = InspectionType(10, "WEEKLY", DateTime.MinValue);
+InspectionType(11, "OLD", DateTime.Today.AddDays(-1));
+WCServiceInspectionType blank = New<WCServiceInspectionType>();
+blank.InspectionTypeKey = 12;
+Show("WCServiceInspectionType.Add 12 with no name", blank.Add());
+WCServiceInspectionTypeComp typeComp = New<WCServiceInspectionTypeComp>();
+typeComp.ComponentType = Lookup<WCComponentType>("LID");
+typeComp.InspectionType = weekly;
+Show("WCServiceInspectionTypeComp.Add LID + WEEKLY", typeComp.Add());
+foreach (string title in new[] { "Lid", "Wheels" })
+{
+    WCServiceInspectionDetail detail = New<WCServiceInspectionDetail>();
+    detail.Title = title;
+    Show($"WCServiceInspectionDetail.Add {title}", detail.Add());
+    Console.WriteLine($"  key {detail.ServiceInspDetailKey}, display order {detail.DisplayOrder}");
+    WCServiceInspectionTypeDetail typeDetail = New<WCServiceInspectionTypeDetail>();
+    typeDetail.InspTypeKey = weekly;
+    typeDetail.ServiceInspDetailKey = detail;
+    Show($"WCServiceInspectionTypeDetail.Add {title} + WEEKLY", typeDetail.Add());
+}
+foreach ((string name, int handler) in new[] { ("FULLNESS", 7), ("DAMAGE", 8) })
+{
+    AssetInspectionIndex index = New<AssetInspectionIndex>();
+    index.InspectionIndex = name;
+    index.AssetType = 121;
+    index.InspectionType = "WEEKLY";
+    index.HandlerKey = handler;
+    Show($"AssetInspectionIndex.Add {name} (handler {handler})", index.Add());
+    WCServiceInspectionTypeIndex typeIndex = New<WCServiceInspectionTypeIndex>();
+    typeIndex.Index = index;
+    typeIndex.InspectionType = weekly;
+    Show($"WCServiceInspectionTypeIndex.Add {name} + WEEKLY", typeIndex.Add());
+}
+WCServiceInspectionTypeObservation crack = New<WCServiceInspectionTypeObservation>();
+crack.InspectionType = weekly;
+crack.ObservationCode = "CRK";
+crack.ObservationDescription = "Crack";
+Show("WCServiceInspectionTypeObservation.Add CRK", crack.Add());
+foreach (string severity in new[] { "LOW", "HIGH" })
+{
+    WCServiceInspectionTypeObSeverity degree = New<WCServiceInspectionTypeObSeverity>();
+    degree.ObservationDefinitionKey = crack.ObservationDefinitionKey;
+    degree.ObservationSeverity = severity;
+    Show($"WCServiceInspectionTypeObSeverity.Add CRK {severity}", degree.Add());
+}
+WCServiceInspectionTypeCollection types = New<WCServiceInspectionTypeCollection>();
+Show("GetServiceInspTypes()", types.GetServiceInspTypes());
+Console.WriteLine("  " + string.Join(", ", types.Cast<WCServiceInspectionType>().Select(t => $"{t.InspectionTypeKey} {t.InspectionType} obs {(char)t.ObservationSetting} components {t.UsesComponents}")));
+foreach (bool excludeExpired in new[] { true, false })
+{
+    Show($"GetServiceInspTypes({excludeExpired})", types.GetServiceInspTypes(excludeExpired, out System.Collections.Hashtable found));
+    Console.WriteLine("  " + string.Join(", ", found.Keys.Cast<object>().OrderBy(k => k).Select(k => $"{k}: {found[k]}")));
+}
+void List(string what, Result result, System.Collections.Hashtable found)
+{
+    Show(what, result);
+    Console.WriteLine("  " + string.Join(", ", found.Keys.Cast<object>().OrderBy(k => k).Select(k => $"{k}: {found[k]}")));
+}
+WCServiceInspectionTypeIndexCollection typeIndexes = New<WCServiceInspectionTypeIndexCollection>();
+List("GetIndexByInspKey(10)", typeIndexes.GetIndexByInspKey(10, out System.Collections.Hashtable indexes), indexes);
+WCServiceInspectionTypeObservationCollection observations = New<WCServiceInspectionTypeObservationCollection>();
+List("GetObservationsByInspKey(10)", observations.GetObservationsByInspKey(10, out System.Collections.Hashtable codes), codes);
+List("GetObservationsByInspKey(11)", observations.GetObservationsByInspKey(11, out codes), codes);
+Welririx.Core.Data.DBOperativeCollection where = new Welririx.Core.Data.DBOperativeCollection();
+where.Add(new Welririx.Core.Data.IDOperativeByCommonID("AssetManagement.SolidWaste", "WCServiceInspectionTypeObSeverity.ObservationDefinitionKey", crack.ObservationDefinitionKey));
+WCServiceInspectionTypeObSeverityCollection severities = New<WCServiceInspectionTypeObSeverityCollection>();
+List($"GetObservationDegreesByObsKey(OBKEY = {crack.ObservationDefinitionKey})", severities.GetObservationDegreesByObsKey(where, out System.Collections.Hashtable degrees), degrees);
+WCServiceInspectionType reloaded = New<WCServiceInspectionType>();
+reloaded.InspectionTypeKey = 10;
+foreach ((string name, ComponentCollection children) in new (string, ComponentCollection)[] {
+    ("ServiceInspectionTypeComp", (ComponentCollection)reloaded.ServiceInspectionTypeComp),
+    ("ServiceInspTypeDetailLinkType", (ComponentCollection)reloaded.ServiceInspTypeDetailLinkType),
+    ("ServiceInspectionTypeIndexType", (ComponentCollection)reloaded.ServiceInspectionTypeIndexType),
+    ("ObservationDefinitions", (ComponentCollection)reloaded.ObservationDefinitions) })
+{
+    Show($"WEEKLY.{name}.Load", children.Load());
+    Console.WriteLine($"  {children.Count} row(s)");
+}

@@ -78,10 +78,10 @@ namespace Welririx.AssetManagement.SolidWaste
         }
         else
         {
-          // Keys come from INDEXKEY; Hashtable.Add throws on a repeated key, so duplicate index
+          // Keys come from INSPNDXKEY; Hashtable.Add throws on a repeated key, so duplicate index
           // keys in the result would raise an exception.
           foreach (DataRow line in pData.Tables[0].Rows)
-            myCollects.Add(line["INDEXKEY"], line["INSPNDX"]);
+            myCollects.Add(line["INSPNDXKEY"], line["INSPNDX"]);
         }
       }
       return result;

@@ -174,7 +174,7 @@ namespace Welririx.Core.Data
                 case "S": return Convert.ToInt16(value, CultureInfo.InvariantCulture);
                 case "F": return Convert.ToDouble(value, CultureInfo.InvariantCulture);
                 case "C": return Convert.ToDecimal(value, CultureInfo.InvariantCulture);
-                case "T": return DateTime.Parse(Convert.ToString(value, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
+                case "T": return value is DateTime date ? date : DateTime.Parse(Convert.ToString(value, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                 default: return Convert.ToString(value, CultureInfo.InvariantCulture);
             }
         }

@@ -200,29 +200,37 @@ namespace Welririx.Core.Data
         {
             pager = null;
             Query query = new Query(m_Schema);
-            List<string> columns = new List<string>();
+            List<(string Sql, SchemaColumn Column)> columns = new List<(string, SchemaColumn)>();
             foreach (IDOperativeByCommonID operative in select.Cast<IDOperativeByCommonID>())
             {
                 if (!operative.Path.Contains('.'))
                 {
                     // The table's CommonID alone selects its whole record.
-                    columns.AddRange(m_Schema.Root.Columns.Keys.Select(c => "T0." + c + " AS " + c));
+                    columns.AddRange(m_Schema.Root.Columns.Values.Select(c => ("T0." + c.Name, c)));
                     continue;
                 }
                 (string alias, SchemaColumn column) = query.Resolve(operative.Path);
-                columns.Add(alias + "." + column.Name + " AS " + column.Name);
+                columns.Add((alias + "." + column.Name, column));
             }
             string condition = query.Condition(where, Concatinator.And);
+            SchemaTable root = m_Schema.Root;
+            if (root.HasNullRec && root.PrimaryKeyColl.Count == 1)
+            {
+                // The null record is left out, as a collection's Load leaves it out.
+                SchemaColumn key = root.Columns[root.PrimaryKeyColl[0]];
+                condition = (condition.Length > 0 ? "(" + condition + ") AND " : "") + "T0." + key.Name + " <> @p" + query.Values.Count;
+                query.Values.Add(DataProvider.NullKey(key));
+            }
             foreach (SchemaTable table in query.Tables) m_Provider.EnsureTable(table);
-            string sql = "SELECT " + string.Join(", ", columns) + " FROM " + query.From
+            string sql = "SELECT " + string.Join(", ", columns.Select(c => c.Sql + " AS " + c.Column.Name)) + " FROM " + query.From
                 + (condition.Length > 0 ? " WHERE " + condition : "");
             List<Dictionary<string, object>> rows = m_Provider.Query(sql, query.Values.ToArray());
             pager = new DataSetPager();
             DataTable result = pager.Tables.Add();
-            foreach (string name in columns.Select(c => c.Substring(c.LastIndexOf(' ') + 1)))
-                result.Columns.Add(name, typeof(object));
+            foreach ((string _, SchemaColumn column) in columns)
+                result.Columns.Add(column.Name, Component.EmptyValue(column.DataType).GetType());
             foreach (Dictionary<string, object> row in rows)
-                result.Rows.Add(result.Columns.Cast<DataColumn>().Select(c => row[c.ColumnName] ?? DBNull.Value).ToArray());
+                result.Rows.Add(columns.Select(c => DataProvider.FromDb(row[c.Column.Name], c.Column.DataType) ?? DBNull.Value).ToArray());
             return Result.Success;
         }
 

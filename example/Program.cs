@@ -200,3 +200,82 @@ foreach ((string name, ComponentCollection children) in new (string, ComponentCo
     Show($"WEEKLY.{name}.Load", children.Load());
     Console.WriteLine($"  {children.Count} row(s)");
 }
+
+// Service inspections, mirrored as asset inspections whose indexes come from the host's handlers.
+Console.WriteLine("== Service inspections");
+// Handler 7 (FULLNESS): the hours the inspection took. Handler 8 (DAMAGE): the container's capacity
+// share per service inspection it has had.
+ServerApplication.RegisterSpecificEvent(7, (UserInfo who, ref object value, object[] handed) =>
+{
+    WCServiceInspection inspection = (WCServiceInspection)handed[1];
+    value = (inspection.CompletedDateTime - inspection.StartDateTime).TotalHours;
+    return Result.Success;
+});
+ServerApplication.RegisterSpecificEvent(8, (UserInfo who, ref object value, object[] handed) =>
+{
+    WasteContainer container = New<WasteContainer>();
+    container.AssetKey = ((IAsset)handed[2]).AssetKey;
+    container.LoadByKey();
+    WCServiceInspectionCollection done = (WCServiceInspectionCollection)container.ServiceInspections;
+    done.Load();
+    value = container.Capacity / Math.Max(1, done.Count);
+    return Result.Success;
+});
+Welririx.Resources.Employee inspector = New<Welririx.Resources.Employee>();
+inspector.Name = "Pat";
+Show("Employee.Add Pat", inspector.Add());
+AssetInspectionSchedule schedule = New<AssetInspectionSchedule>();
+schedule.Asset = first.AssetKey;
+schedule.InspectionType = 10;
+schedule.FrequencyDays = 7;
+schedule.LastDate = new DateTime(2026, 12, 1);
+schedule.NextDate = new DateTime(2026, 12, 8);
+Show("AssetInspectionSchedule.Add WC-001 WEEKLY every 7 days", schedule.Add());
+WCServiceInspection Inspection(DateTime start, string priority)
+{
+    WCServiceInspection inspection = New<WCServiceInspection>();
+    inspection.Asset = first;
+    inspection.InspectionType = weekly;
+    inspection.AssignedTo = inspector;
+    inspection.StartDateTime = start;
+    inspection.CompletedDateTime = start.AddHours(1.5);
+    inspection.Priority = priority;
+    Show($"WCServiceInspection.Add {start:yyyy-MM-dd} priority {priority}", inspection.Add());
+    Console.WriteLine($"  number {inspection.InspectionNumber}, observations {(char)inspection.ObservationSetting}, components {inspection.UsesComponents}");
+    return inspection;
+}
+WCServiceInspection kept = Inspection(new DateTime(2026, 12, 10, 8, 0, 0), "1");
+WCServiceInspection dropped = Inspection(new DateTime(2026, 12, 11, 8, 0, 0), "3");
+kept.Priority = "2";
+Show($"WCServiceInspection.Update {kept.InspectionNumber} priority 2", kept.Update());
+Show($"WCServiceInspection.Delete {dropped.InspectionNumber}", dropped.Delete());
+WCServiceInspectionCollection ofFirst = (WCServiceInspectionCollection)byKey.ServiceInspections;
+Show("WC-001 ServiceInspections.Load", ofFirst.Load());
+foreach (WCServiceInspection inspection in ofFirst)
+    Console.WriteLine($"  {inspection.InspectionNumber} {inspection.InspectionType.InspectionType} priority {inspection.Priority} by {inspection.AssignedTo.EmployeeID}");
+foreach (WCServiceInspection inspection in new[] { kept, dropped })
+{
+    AssetInspection mirror = New<AssetInspection>();
+    mirror.InspectionNumber = inspection.InspectionNumber;
+    mirror.AssetType = first.AssetType;
+    mirror.Source = AssetInspectionSource.Service;
+    Show($"AssetInspection.LoadByID {inspection.InspectionNumber}", mirror.LoadByID());
+    Console.WriteLine($"  {mirror.InspectionType} on asset {mirror.Asset.AssetKey}, priority {mirror.Priority}, assigned to {mirror.AssignedTo.EmployeeID}, indexes "
+        + string.Join(", ", mirror.IndexValues().Select(v => $"{v.Key}: {v.Value}")));
+}
+Console.WriteLine($"GIS label: {kept.GISToString("GISLabelOneLine")}; locate by {kept.LocateProperty}");
+Console.WriteLine($"Schedule before: last {schedule.LastDate:yyyy-MM-dd}, next {schedule.NextDate:yyyy-MM-dd}");
+Show("WCServiceInspection.UpdateInspectionSchedules", kept.UpdateInspectionSchedules());
+AssetInspectionSchedule after = New<AssetInspectionSchedule>();
+after.ScheduleKey = schedule.ScheduleKey;
+Console.WriteLine($"Schedule after:  last {after.LastDate:yyyy-MM-dd}, next {after.NextDate:yyyy-MM-dd}");
+WCServiceInspection unassigned = New<WCServiceInspection>();
+unassigned.Asset = first;
+unassigned.InspectionType = weekly;
+Welririx.Resources.Employee nobody = New<Welririx.Resources.Employee>();
+nobody.EmployeeID = 99;
+unassigned.AssignedTo = nobody;
+Show("WCServiceInspection.Add assigned to employee 99", unassigned.Add());
+WCServiceInspection lost = New<WCServiceInspection>();
+lost.InspectionNumber = unassigned.InspectionNumber;
+Show($"  WCServiceInspection.LoadByKey {unassigned.InspectionNumber}", lost.LoadByKey());

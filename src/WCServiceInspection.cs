@@ -403,7 +403,7 @@ namespace Welririx.AssetManagement.SolidWaste
 		{
 			get
 			{
-				return Double.MaxValue / 2;
+				return Double.MinValue / 2;
 			}
 		}
 

@@ -55,18 +55,6 @@ namespace Welririx.AssetManagement
             get { return Get<string>("UNITID"); }
             set { Set("UNITID", value); }
         }
-
-        protected override Result AddInternal()
-        {
-            _ = AssetType;
-            return base.AddInternal();
-        }
-
-        protected override Result UpdateInternal()
-        {
-            _ = AssetType;
-            return base.UpdateInternal();
-        }
     }
 
     /// <summary>An asset type: its number and description.</summary>

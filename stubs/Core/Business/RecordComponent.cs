@@ -2,6 +2,7 @@
 // employees, attachments, ...): a component whose columns are listed once in its SchemaTable,
 // with its values kept by column name.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
@@ -13,6 +14,7 @@ namespace Welririx.Core.Business
     {
         private readonly SchemaTable m_Schema;
         private readonly RecordData m_Data;
+        private readonly Dictionary<string, (string Moniker, string Column)> m_Lookups = new Dictionary<string, (string, string)>();
 
         protected RecordComponent(SchemaTable schema)
         {
@@ -116,6 +118,7 @@ namespace Welririx.Core.Business
         protected T Lookup<T>(string moniker, string name, string column) where T : class
         {
             if (CanAutoLoad(column)) LoadByKey();
+            m_Lookups[name] = (moniker, column);
             IComponent child = null;
             Result result = GetChild(moniker, name, ref child, true);
             if (!(child is RecordComponent record)) return child as T;
@@ -126,6 +129,25 @@ namespace Welririx.Core.Business
             else
                 SetDataValue(column, record.GetDataValue(key));
             return child as T;
+        }
+
+        /// <summary>A record the caller changed through a lookup gives its key back before the row is written.</summary>
+        private void SyncLookups()
+        {
+            foreach (KeyValuePair<string, (string Moniker, string Column)> lookup in m_Lookups.ToList())
+                Lookup<IComponent>(lookup.Value.Moniker, lookup.Key, lookup.Value.Column);
+        }
+
+        protected override Result AddInternal()
+        {
+            SyncLookups();
+            return base.AddInternal();
+        }
+
+        protected override Result UpdateInternal()
+        {
+            SyncLookups();
+            return base.UpdateInternal();
         }
 
         /// <summary>Points the column at a record, or back at the null record when there is none.</summary>

@@ -279,3 +279,65 @@ Show("WCServiceInspection.Add assigned to employee 99", unassigned.Add());
 WCServiceInspection lost = New<WCServiceInspection>();
 lost.InspectionNumber = unassigned.InspectionNumber;
 Show($"  WCServiceInspection.LoadByKey {unassigned.InspectionNumber}", lost.LoadByKey());
+
+// Observations with a sample unit, and files attached to an inspection and to an observation.
+Console.WriteLine("== Observations, sample units and attachments");
+Console.WriteLine($"Sample unit units for a user with no preference: {New<WCInspectionSampleUnit>().Units}");
+WCInspectionSampleUnit unit = New<WCInspectionSampleUnit>();
+unit.InspectionKey = kept;
+unit.UnitNumber = "U1";
+unit.LengthFt = 3;
+Show("WCInspectionSampleUnit.Add U1", unit.Add());
+WCServiceInspectionTypeObSeverity high = New<WCServiceInspectionTypeObSeverity>();
+high.ObservationSeverityKey = 3;
+WCServiceInspectionObservation Observation(int key, double from, double to)
+{
+    WCServiceInspectionObservation observation = New<WCServiceInspectionObservation>();
+    observation.ObservationKey = key;
+    observation.InspectionKey = kept;
+    observation.ObservationDefinition = crack;
+    observation.ObservationSeverity = high;
+    observation.SampleUnit = unit;
+    observation.ComponentType = Lookup<WCComponentType>("LID");
+    observation.StartDistance = from;
+    observation.DistanceTo = to;
+    Show($"WCServiceInspectionObservation.Add {key} from {from} to {to}", observation.Add());
+    return observation;
+}
+WCServiceInspectionObservation lidCrack = Observation(2, 10, 15);
+Observation(3, 4, 4);
+Observation(4, 9, 2);
+WCServiceInspectionObservationCollection recorded = New<WCServiceInspectionObservationCollection>();
+recorded.InspectionKey = kept.InspectionNumber;
+Show($"Observations of inspection {kept.InspectionNumber}", recorded.Load());
+foreach (WCServiceInspectionObservation observation in recorded)
+    Console.WriteLine($"  {observation.ObservationKey} {observation.ObservationDefinition.ObservationDefinitionKey} from {observation.StartDistance} to {observation.DistanceTo}, relative {observation.RelativeDistanceFrom} to {observation.RelativeDistanceTo}, sample unit {observation.SampleUnit.InspectionSampleUnitKey}");
+WCInspectionSampleUnitCollection units = New<WCInspectionSampleUnitCollection>();
+units.InspectionKey = kept.InspectionNumber;
+Show($"Sample units of inspection {kept.InspectionNumber}", units.Load());
+foreach (WCInspectionSampleUnit sample in units)
+    Console.WriteLine($"  {sample.InspectionSampleUnitKey} {sample.UnitNumber} length {sample.LengthFt} {sample.Units}");
+Welririx.Core.Attachments.Attachment Attachment(string fileName)
+{
+    Welririx.Core.Attachments.Attachment file = New<Welririx.Core.Attachments.Attachment>();
+    file.FileName = fileName;
+    Show($"Attachment.Add {fileName}", file.Add());
+    return file;
+}
+WCServiceInspectionAttachment inspectionFile = New<WCServiceInspectionAttachment>();
+inspectionFile.Attachment = Attachment("lid.jpg");
+inspectionFile.Inspection = kept;
+Show($"WCServiceInspectionAttachment.Add lid.jpg to {kept.InspectionNumber}", inspectionFile.Add());
+WCInspectionObsAttachment observationFile = New<WCInspectionObsAttachment>();
+observationFile.Attachment = Attachment("crack.jpg");
+observationFile.Observation = lidCrack;
+Show("WCInspectionObsAttachment.Add crack.jpg to observation 2", observationFile.Add());
+WCServiceInspectionAttachmentCollection inspectionFiles = New<WCServiceInspectionAttachmentCollection>();
+inspectionFiles.Inspection = kept.InspectionNumber;
+Show($"Attachments of inspection {kept.InspectionNumber}", inspectionFiles.Load());
+foreach (WCServiceInspectionAttachment file in inspectionFiles)
+    Console.WriteLine($"  {((Welririx.Core.Attachments.Attachment)file.Attachment).FileName}");
+WCInspectionObsAttachmentCollection observationFiles = (WCInspectionObsAttachmentCollection)lidCrack.InspectionAttachments;
+Show("Attachments of observation 2", observationFiles.Load());
+foreach (WCInspectionObsAttachment file in observationFiles)
+    Console.WriteLine($"  {((Welririx.Core.Attachments.Attachment)file.Attachment).FileName}");

@@ -204,7 +204,7 @@ foreach ((string name, ComponentCollection children) in new (string, ComponentCo
 // Service inspections, mirrored as asset inspections whose indexes come from the host's handlers.
 Console.WriteLine("== Service inspections");
 // Handler 7 (FULLNESS): the hours the inspection took. Handler 8 (DAMAGE): the container's capacity
-// share per service inspection it has had.
+// per service inspection it has had.
 ServerApplication.RegisterSpecificEvent(7, (UserInfo who, ref object value, object[] handed) =>
 {
     WCServiceInspection inspection = (WCServiceInspection)handed[1];
@@ -213,12 +213,15 @@ ServerApplication.RegisterSpecificEvent(7, (UserInfo who, ref object value, obje
 });
 ServerApplication.RegisterSpecificEvent(8, (UserInfo who, ref object value, object[] handed) =>
 {
-    WasteContainer container = New<WasteContainer>();
-    container.AssetKey = ((IAsset)handed[2]).AssetKey;
-    container.LoadByKey();
-    WCServiceInspectionCollection done = (WCServiceInspectionCollection)container.ServiceInspections;
-    done.Load();
-    value = container.Capacity / Math.Max(1, done.Count);
+    // Index history hands over the container itself, with its inspections loading on demand.
+    WasteContainer container = handed[2] as WasteContainer ?? New<WasteContainer>();
+    if (container.IsNull("COMPKEY"))
+    {
+        container.AssetKey = ((IAsset)handed[2]).AssetKey;
+        container.LoadByKey();
+        ((WCServiceInspectionCollection)container.ServiceInspections).Load();
+    }
+    value = container.Capacity / Math.Max(1, ((WCServiceInspectionCollection)container.ServiceInspections).Count);
     return Result.Success;
 });
 Welririx.Resources.Employee inspector = New<Welririx.Resources.Employee>();
@@ -341,3 +344,34 @@ WCInspectionObsAttachmentCollection observationFiles = (WCInspectionObsAttachmen
 Show("Attachments of observation 2", observationFiles.Load());
 foreach (WCInspectionObsAttachment file in observationFiles)
     Console.WriteLine($"  {((Welririx.Core.Attachments.Attachment)file.Attachment).FileName}");
+
+// Index history of an inspection, recalculated through the index's event handler.
+Console.WriteLine("== Index history");
+ServerApplication.RegisterSpecificEvent(9, (UserInfo who, ref object value, object[] handed) =>
+    new Result(9, ResultSeverity.Error, "The gauge could not be read"));
+AssetInspectionIndex broken = New<AssetInspectionIndex>();
+broken.InspectionIndex = "GAUGE";
+broken.HandlerKey = 9;
+Show("AssetInspectionIndex.Add GAUGE (handler 9)", broken.Add());
+WCIndexHistory History(int indexKey)
+{
+    WCIndexHistory history = New<WCIndexHistory>();
+    history.Asset = first;
+    AssetInspectionIndex index = New<AssetInspectionIndex>();
+    index.InspectionIndexKey = indexKey;
+    history.Index = index;
+    history.Inspection = kept;
+    history.IndexValue = 0;
+    Show($"WCIndexHistory.Add index {indexKey}", history.Add());
+    return history;
+}
+WCIndexHistory fullness = History(2);
+WCIndexHistory damage = History(3);
+WCIndexHistory gauge = History(broken.InspectionIndexKey);
+Show("WCIndexHistory.Update index 3 (handler 8)", damage.Update());
+Show($"WCIndexHistory.Update index {broken.InspectionIndexKey} (handler 9 fails)", gauge.Update());
+WCIndexHistoryCollection histories = New<WCIndexHistoryCollection>();
+histories.Inspection = kept.InspectionNumber;
+Show($"Index history of inspection {kept.InspectionNumber}", histories.Load());
+foreach (WCIndexHistory history in histories)
+    Console.WriteLine($"  {history.IndexHistoryKey} index {history.Index.InspectionIndexKey} value {history.IndexValue} on {history.InspectionDate:yyyy-MM-dd HH:mm}");

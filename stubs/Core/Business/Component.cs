@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
@@ -69,10 +70,39 @@ namespace Welririx.Core.Business
         {
         }
 
-        public virtual object GetDataValue(string name) => null;
+        /// <summary>
+        /// A column the class itself does not handle is looked for among the public fields of its
+        /// data store, the columns of its table.
+        /// </summary>
+        public virtual object GetDataValue(string name)
+        {
+            FieldInfo field = DataField(name);
+            if (field == null) return null;
+            if (CanAutoLoad(name)) LoadByKey();
+            return field.GetValue(UnderlyingDataStore);
+        }
 
-        public virtual Result SetDataValue(string name, object value) =>
-            new Result(Errors.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidColumn", name));
+        public virtual Result SetDataValue(string name, object value)
+        {
+            FieldInfo field = DataField(name);
+            if (field == null || value == null || value.GetType() != field.FieldType)
+                return new Result(Errors.Component_ErrorInvalidValue, ResultSeverity.Error,
+                    LoadLocalString("Component_ErrorInvalidValue", name, field?.FieldType.ToString(), Convert.ToString(value)));
+            if (CanAutoLoad(name)) LoadByKey();
+            if (!Equals(field.GetValue(UnderlyingDataStore), value))
+            {
+                SetDirty(name);
+                field.SetValue(UnderlyingDataStore, value);
+            }
+            if (IsEmptyValue(value))
+                SetNull(name);
+            else
+                SetNotNull(name);
+            return Result.Success;
+        }
+
+        private FieldInfo DataField(string name) =>
+            UnderlyingDataStore?.GetType().GetField(name.ToUpperInvariant(), BindingFlags.Public | BindingFlags.Instance);
 
         protected virtual Result GetTheSchemaTable(out SchemaTable oTable)
         {

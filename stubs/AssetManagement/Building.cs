@@ -27,7 +27,7 @@ namespace Welririx.AssetManagement.Building
     public class BuildingFloor : RecordComponent, IBuildingFloor
     {
         private static readonly SchemaTable s_Schema = Table("AssetManagement.Building", "BuildingFloor", "BLDGFLOR", TableType.AutoIncrement,
-            "*BLDGDTLKEY:I:FloorDetailKey", "DESCRIPT:V:Description");
+            "*BLDGDTLKEY:I:FloorDetailKey");
 
         public BuildingFloor() : base(s_Schema)
         {
@@ -44,7 +44,7 @@ namespace Welririx.AssetManagement.Building
     public class BuildingRoom : RecordComponent, IBuildingRoom
     {
         private static readonly SchemaTable s_Schema = Table("AssetManagement.Building", "BuildingRoom", "BLDGROOM", TableType.AutoIncrement,
-            "*BLDGDTLKEY:I:RoomDetailKey", "DESCRIPT:V:Description");
+            "*BLDGDTLKEY:I:RoomDetailKey");
 
         public BuildingRoom() : base(s_Schema)
         {

@@ -216,7 +216,7 @@ namespace Welririx.AssetManagement
     public class GroupInspection : RecordComponent, IGroupInspection
     {
         private static readonly SchemaTable s_Schema = Table("AssetManagement", "GroupInspection", "GROUPINSP", TableType.AutoIncrement,
-            "*GROUPINSPKEY:I:GroupInspectionKey", "DESCRIPT:V:Description");
+            "*GROUPINSPKEY:I:GroupInspectionKey");
 
         public GroupInspection() : base(s_Schema)
         {
@@ -234,14 +234,13 @@ namespace Welririx.AssetManagement
     public class Responsibility : RecordComponent, IResponsibility
     {
         private static readonly SchemaTable s_Schema = Table("AssetManagement", "Responsibility", "RESPONSIBILITY", TableType.Table,
-            "*CODE:V:Code", "DESCRIPT:V:Description");
+            "*CODE:V:Code");
 
         public Responsibility() : base(s_Schema)
         {
         }
 
         public string Code { get { return Get<string>("CODE"); } set { Set("CODE", value); } }
-        public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
     }
 
     /// <summary>A schedule of inspections of one type on one asset: how often, last and next dates.</summary>

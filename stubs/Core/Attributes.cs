@@ -18,10 +18,7 @@ namespace Welririx.Core.Attributes
     {
         public ClientVisibilityAttribute(ClientVisibility.VisibilityLevel level)
         {
-            Level = level;
         }
-
-        public ClientVisibility.VisibilityLevel Level { get; }
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Method)]

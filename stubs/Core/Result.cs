@@ -23,18 +23,16 @@ namespace Welririx.Core
     /// <summary>One row of a result.</summary>
     public class ResultRow
     {
-        public ResultRow(long code, ResultSeverity severity, string message, Exception exception)
+        public ResultRow(long code, ResultSeverity severity, string message)
         {
             Code = code;
             Severity = severity;
             Message = message;
-            Exception = exception;
         }
 
         public long Code { get; }
         public ResultSeverity Severity { get; }
         public string Message { get; }
-        public Exception Exception { get; }
 
         internal bool IsPlaceholder => Severity == ResultSeverity.Success && Code == 0;
 
@@ -55,12 +53,12 @@ namespace Welririx.Core
 
         public Result(long code, ResultSeverity severity, string message)
         {
-            m_Rows.Add(new ResultRow(code, severity, message, null));
+            m_Rows.Add(new ResultRow(code, severity, message));
         }
 
         public Result(long code, ResultSeverity severity, Exception exception)
         {
-            m_Rows.Add(new ResultRow(code, severity, exception?.Message, exception));
+            m_Rows.Add(new ResultRow(code, severity, exception?.Message));
         }
 
         /// <summary>A new success each time, so that appending to it changes no other result.</summary>
@@ -72,8 +70,6 @@ namespace Welririx.Core
         public bool IsSuccess => m_Rows.All(r => r.Severity < ResultSeverity.Error);
 
         public bool IsNoDataFound => m_Rows.Any(r => r.Code == NoDataFoundCode);
-
-        public int Count => m_Rows.Count;
 
         public ResultRow this[int index] => m_Rows[index];
 

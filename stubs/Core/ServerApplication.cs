@@ -70,7 +70,7 @@ namespace Welririx.Core
             return handler(userInfo, ref returnValue, args);
         }
 
-        public static SchemaLoader GetSchemaLoader(DataProvider provider) => new SchemaLoader(provider);
+        public static SchemaLoader GetSchemaLoader(DataProvider provider) => new SchemaLoader();
 
         public static DateTime GetDateToday() => DateTime.Today;
     }

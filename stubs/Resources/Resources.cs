@@ -19,7 +19,7 @@ namespace Welririx.Resources
     public class Manufacturer : RecordComponent, IManufacturer
     {
         private static readonly SchemaTable s_Schema = Table("Resources", "Manufacturer", "MFG", TableType.AutoIncrement,
-            "*MFGKEY:I:ManufacturerKey", "NAME:V:Name");
+            "*MFGKEY:I:ManufacturerKey");
 
         public Manufacturer() : base(s_Schema)
         {
@@ -29,12 +29,6 @@ namespace Welririx.Resources
         {
             get { return Get<int>("MFGKEY"); }
             set { Set("MFGKEY", value); }
-        }
-
-        public string Name
-        {
-            get { return Get<string>("NAME"); }
-            set { Set("NAME", value); }
         }
     }
 

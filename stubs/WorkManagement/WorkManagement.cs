@@ -23,7 +23,7 @@ namespace Welririx.WorkManagement
     public class WorkOrder : RecordComponent, IWorkOrder
     {
         private static readonly SchemaTable s_Schema = Table("WorkManagement", "WorkOrder", "HISTORY", TableType.AutoIncrement,
-            "*HISTKEY:I:WorkOrderNumber", "DESCRIPT:V:Description");
+            "*HISTKEY:I:WorkOrderNumber");
 
         public WorkOrder() : base(s_Schema)
         {
@@ -40,7 +40,7 @@ namespace Welririx.WorkManagement
     public class BudgetNumber : RecordComponent, IBudgetNumber
     {
         private static readonly SchemaTable s_Schema = Table("WorkManagement", "BudgetNumber", "BUDGETNUM", TableType.AutoIncrement,
-            "*BUDGETNUMKEY:I:BudgetNumberKey", "DESCRIPT:V:Description");
+            "*BUDGETNUMKEY:I:BudgetNumberKey");
 
         public BudgetNumber() : base(s_Schema)
         {

@@ -41,10 +41,10 @@ namespace Welririx.Core.Business
         internal IEnumerable<string> KeyColumnNames => KeyColumns.Select(k => k.Column);
 
         /// <summary>The user the host made the component for.</summary>
-        public UserInfo UserInfo { get; set; }
+        public UserInfo UserInfo { get; internal set; }
 
         /// <summary>The component that created this one as its child, if any.</summary>
-        public Component Parent { get; internal set; }
+        internal Component Parent { get; set; }
 
         public bool IsValid { get; set; }
 
@@ -111,7 +111,7 @@ namespace Welririx.Core.Business
         }
 
         /// <summary>A plain component has no parent class whose columns it must add.</summary>
-        protected virtual Result AppendParentClassColumnsToSchema(ref SchemaTable oTable) => Result.Success;
+        protected Result AppendParentClassColumnsToSchema(ref SchemaTable oTable) => Result.Success;
 
         public DataProvider GetProvider() => DataProvider.Current;
 

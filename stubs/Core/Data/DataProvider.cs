@@ -35,7 +35,7 @@ namespace Welririx.Core.Data
         }
 
         /// <summary>Opens the transaction when none is open, otherwise joins it.</summary>
-        public Result BeginTransaction(string name)
+        internal Result BeginTransaction(string name)
         {
             if (m_Transaction == null)
             {
@@ -47,7 +47,7 @@ namespace Welririx.Core.Data
         }
 
         /// <summary>Commits only when the outermost name commits.</summary>
-        public Result CommitTransaction(string name)
+        internal Result CommitTransaction(string name)
         {
             if (m_Transaction == null) return Result.Success;
             int index = m_TransactionNames.LastIndexOf(name);
@@ -64,7 +64,7 @@ namespace Welririx.Core.Data
         }
 
         /// <summary>Rolls the whole transaction back, whichever name asks.</summary>
-        public Result RollBackTransaction(string name)
+        internal Result RollBackTransaction(string name)
         {
             if (m_Transaction != null)
             {
@@ -79,7 +79,7 @@ namespace Welririx.Core.Data
         }
 
         /// <summary>Creates the table of the schema, with its null record, unless it exists.</summary>
-        public void EnsureTable(SchemaTable schema)
+        internal void EnsureTable(SchemaTable schema)
         {
             if (m_Tables.Contains(schema.Name)) return;
             StringBuilder sql = new StringBuilder("CREATE TABLE IF NOT EXISTS " + schema.Name + " (");
@@ -97,7 +97,7 @@ namespace Welririx.Core.Data
         }
 
         /// <summary>The key of a table's null record: 1 for a number, a space for a code.</summary>
-        public static object NullKey(SchemaColumn key) => IsNumeric(key) ? (object)1 : " ";
+        internal static object NullKey(SchemaColumn key) => IsNumeric(key) ? (object)1 : " ";
 
         private static bool IsNumeric(SchemaColumn column) => "ISFC".Contains(column.DataType ?? "V");
 
@@ -118,13 +118,13 @@ namespace Welririx.Core.Data
             return definition;
         }
 
-        public int Execute(string sql, params object[] values)
+        internal int Execute(string sql, params object[] values)
         {
             using SqliteCommand command = Command(sql, values);
             return command.ExecuteNonQuery();
         }
 
-        public object Scalar(string sql, params object[] values)
+        internal object Scalar(string sql, params object[] values)
         {
             using SqliteCommand command = Command(sql, values);
             object value = command.ExecuteScalar();
@@ -132,7 +132,7 @@ namespace Welririx.Core.Data
         }
 
         /// <summary>Runs a query; each row comes back as a dictionary by column name.</summary>
-        public List<Dictionary<string, object>> Query(string sql, params object[] values)
+        internal List<Dictionary<string, object>> Query(string sql, params object[] values)
         {
             List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
             using SqliteCommand command = Command(sql, values);
@@ -165,7 +165,7 @@ namespace Welririx.Core.Data
         };
 
         /// <summary>Turns a stored value into the CLR type of its column's data type code.</summary>
-        public static object FromDb(object value, string dataType)
+        internal static object FromDb(object value, string dataType)
         {
             if (value == null) return null;
             switch (dataType)

@@ -43,13 +43,11 @@ namespace Welririx.Core.Data
 
         public IDOperativeByCommonID(string productFamily, string path, ComparisonOperator comparison, object value)
         {
-            ProductFamily = productFamily;
             Path = path;
             Comparison = comparison;
             Value = value;
         }
 
-        public string ProductFamily { get; }
         public string Path { get; }
         public ComparisonOperator Comparison { get; }
         public object Value { get; }
@@ -85,13 +83,6 @@ namespace Welririx.Core.Data
     public class SchemaLoader
     {
         private static Dictionary<string, SchemaTable> s_Schemas;
-
-        internal SchemaLoader(DataProvider provider)
-        {
-            Provider = provider;
-        }
-
-        internal DataProvider Provider { get; }
 
         /// <summary>
         /// Builds a schema from the table of the path's first CommonID and the tables its foreign

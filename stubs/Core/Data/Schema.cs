@@ -43,7 +43,7 @@ namespace Welririx.Core.Data
     }
 
     /// <summary>Flags that classify a table.</summary>
-    public struct TableType : IEquatable<TableType>
+    public struct TableType
     {
         private readonly int m_Value;
 
@@ -79,10 +79,6 @@ namespace Welririx.Core.Data
         public static TableType operator |(TableType a, TableType b) => new TableType(a.m_Value | b.m_Value);
         public static TableType operator +(TableType a, TableType b) => new TableType(a.m_Value | b.m_Value);
         public static explicit operator TableType(int value) => new TableType(value);
-
-        public bool Equals(TableType other) => m_Value == other.m_Value;
-        public override bool Equals(object obj) => obj is TableType other && Equals(other);
-        public override int GetHashCode() => m_Value;
     }
 
     /// <summary>A column of a table: a key or id column of a component.</summary>

@@ -1,39 +1,59 @@
 using System;
 using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Business;
 using Xunit;
 
 namespace Welririx.AssetManagement.SolidWaste.Tests
 {
     public class CodeTableTests : DatabaseTest
     {
-        [Fact]
-        public void CodeTableIsAddedLoadedListedUpdatedAndDeleted()
+        [Theory]
+        [InlineData(typeof(WasteContainerArea), typeof(WasteContainerAreaCollection))]
+        [InlineData(typeof(WasteContainerSubArea), typeof(WasteContainerSubAreaCollection))]
+        [InlineData(typeof(WasteContainerColor), typeof(WasteContainerColorCollection))]
+        [InlineData(typeof(WasteContainerContents), typeof(WasteContainerContentsCollection))]
+        [InlineData(typeof(WCComponentType), typeof(WCComponentTypeCollection))]
+        [InlineData(typeof(SolidWateUnitOfMeasure), typeof(SolidWateUnitOfMeasureCollection))]
+        [InlineData(typeof(WasteContainerDistrict), null)]
+        [InlineData(typeof(WasteContainerCondition), null)]
+        [InlineData(typeof(WasteContainerMaterial), null)]
+        [InlineData(typeof(WasteContainerLocation), null)]
+        [InlineData(typeof(WasteContainerOwnership), null)]
+        [InlineData(typeof(WasteContainerServiceStatus), null)]
+        [InlineData(typeof(WasteContainerType), null)]
+        public void CodeTableIsMaintainedAndListedByCode(Type table, Type collection)
         {
-            Code<WasteContainerDistrict>("D1", "North");
-            Code<WasteContainerDistrict>("D2", "South");
-
-            WasteContainerDistrict loaded = Lookup<WasteContainerDistrict>("D1");
+            ComponentCode Row(string code)
+            {
+                ComponentCode row = (ComponentCode)ServerApplication.NewComponent(table.FullName, User);
+                row.Code = code;
+                return row;
+            }
+            foreach (string code in new[] { "A", "B" })
+            {
+                ComponentCode added = Row(code);
+                added.Description = "First " + code;
+                Assert.True(added.Add().IsSuccess);
+            }
+            ComponentCode loaded = Row("A");
             Assert.True(loaded.LoadByKey().IsSuccess);
-            Assert.Equal("North", loaded.Description);
-
-            loaded.Description = "Far north";
-            Assert.True(loaded.Update().IsSuccess);
-
-            Code<WasteContainerColor>("BLUE", "Blue");
-            Code<WasteContainerColor>("GREEN", "Green");
-            WasteContainerColorCollection colors = New<WasteContainerColorCollection>();
-            colors.Code = "BLUE";
-            Assert.True(colors.Load().IsSuccess);
-            Assert.Equal(new[] { "Blue" }, colors.Cast<WasteContainerColor>().Select(c => c.Description));
-            colors.Code = "";
-            colors.Load();
-            Assert.Equal(2, colors.Count);
-
-            WasteContainerDistrict reread = Lookup<WasteContainerDistrict>("D1");
-            Assert.Equal("Far north", reread.Description);
-            Assert.True(reread.Delete().IsSuccess);
-            WasteContainerDistrict gone = Lookup<WasteContainerDistrict>("D1");
-            Assert.True(gone.LoadByKey().IsNoDataFound);
+            Assert.Equal("First A", loaded.Description);
+            ComponentCode changed = Row("A");
+            changed.Description = "Second";
+            Assert.True(changed.Update().IsSuccess);
+            Assert.Equal("Second", Row("A").Description);
+            if (collection != null)
+            {
+                ComponentCollection rows = (ComponentCollection)ServerApplication.NewComponent(collection.FullName, User);
+                rows.Load();
+                Assert.Equal(2, rows.Count);
+                Assert.True(rows.SetDataValue("CODE", "A").IsSuccess);
+                rows.Load();
+                Assert.Equal("Second", rows.Cast<ComponentCode>().Single().Description);
+            }
+            Assert.True(Row("B").Delete().IsSuccess);
+            Assert.True(Row("B").LoadByKey().IsNoDataFound);
         }
 
         [Fact]
@@ -57,7 +77,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             Code<WasteContainerMaterial>("STEEL", "Steel");
             WasteContainerMaterial material = Lookup<WasteContainerMaterial>("STEEL");
 
-            Welririx.Core.Result result = material.SetDataValue("DESCRIPT", 42);
+            Result result = material.SetDataValue("DESCRIPT", 42);
 
             Assert.False(result.IsSuccess);
             Assert.Equal(28011, result[0].Code);
@@ -73,7 +93,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             WasteContainerCondition duplicate = Lookup<WasteContainerCondition>("GOOD");
             duplicate.Description = "Other";
 
-            Welririx.Core.Result result = duplicate.Add();
+            Result result = duplicate.Add();
 
             Assert.False(result.IsSuccess);
             Assert.Contains(result, r => r.Code == 2031);

@@ -84,6 +84,9 @@ namespace Welririx.Core.Data
     {
         private static Dictionary<string, SchemaTable> s_Schemas;
 
+        /// <summary>The schema this loader built last, which AddToSchemaByCommonID widens.</summary>
+        private CDBSchema m_Last;
+
         /// <summary>
         /// Builds a schema from the table of the path's first CommonID and the tables its foreign
         /// keys along the rest of the path reach.
@@ -107,8 +110,6 @@ namespace Welririx.Core.Data
                 return GenerateSchemaByCommonID(productFamily, path, out schema);
             return AddPath(schema, schema.Root, parts.Skip(1));
         }
-
-        private CDBSchema m_Last;
 
         private Result AddPath(CDBSchema schema, SchemaTable table, IEnumerable<string> path)
         {

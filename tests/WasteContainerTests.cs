@@ -16,9 +16,9 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             return container;
         }
 
-        private T Find<T>(string unitId) where T : WasteContainer
+        private WasteContainer Find(string unitId)
         {
-            T container = New<T>();
+            WasteContainer container = New<WasteContainer>();
             container.SetDataValue("UNITID", unitId);
             container.LoadByID();
             return container;
@@ -51,9 +51,9 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
 
             loaded.Capacity = 64;
             Assert.True(loaded.Update().IsSuccess);
-            Assert.Equal(64d, Find<WasteContainer>("WC-001").Capacity);
-            Assert.True(Find<WasteContainer>("WC-001").Delete().IsSuccess);
-            Assert.True(Find<WasteContainer>("WC-001").LoadByID().IsNoDataFound);
+            Assert.Equal(64d, Find("WC-001").Capacity);
+            Assert.True(Find("WC-001").Delete().IsSuccess);
+            Assert.True(Find("WC-001").LoadByID().IsNoDataFound);
             Asset shared = New<Asset>();
             shared.AssetKey = added.AssetKey;
             Assert.True(shared.LoadByKey().IsNoDataFound);
@@ -66,7 +66,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             unknown.Condition = Lookup<WasteContainerCondition>("XX");
             Result refused = unknown.Add();
             Assert.Equal(new long[] { 7134004, 2028, 7134006, 2028 }, refused.Select(r => r.Code).Take(4));
-            Assert.True(Find<WasteContainer>("WC-009").LoadByID().IsNoDataFound);
+            Assert.True(Find("WC-009").LoadByID().IsNoDataFound);
             Asset shared = New<Asset>();
             shared.AssetKey = unknown.AssetKey;
             Assert.True(shared.LoadByKey().IsNoDataFound);
@@ -77,7 +77,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             old.ExpireDate = DateTime.Today.AddDays(-1);
             Assert.True(old.Update().IsSuccess);
 
-            WasteContainer unchanged = Find<WasteContainer>("WC-010");
+            WasteContainer unchanged = Find("WC-010");
             unchanged.Capacity = 10;
             Assert.True(unchanged.Update().IsSuccess);
 

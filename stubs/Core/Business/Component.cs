@@ -370,7 +370,7 @@ namespace Welririx.Core.Business
             GetProvider().EnsureTable(schema);
             int rows = GetProvider().Execute(
                 "UPDATE " + schema.Name + " SET " + string.Join(", ", changed.Select((c, i) => c + " = @p" + i))
-                + " WHERE " + string.Join(" AND ", KeyColumns.Select((k, i) => k.Column + " = @p" + (changed.Count + i))),
+                + " WHERE " + KeyCondition(changed.Count),
                 values.ToArray());
             if (rows == 0) return Result.NoDataFound;
             MarkClean();
@@ -380,6 +380,10 @@ namespace Welririx.Core.Business
         private IEnumerable<string> ChangedColumns(SchemaTable schema) =>
             schema.Columns.Keys.Where(IsDirty)
                 .Where(c => !KeyColumns.Any(k => string.Equals(k.Column, c, StringComparison.OrdinalIgnoreCase)));
+
+        /// <summary>The key columns as parameters numbered from the given one.</summary>
+        private string KeyCondition(int first) =>
+            string.Join(" AND ", KeyColumns.Select((k, i) => k.Column + " = @p" + (first + i)));
 
         /// <summary>Deletes the row by key.</summary>
         protected virtual Result DeleteInternal()
@@ -391,7 +395,7 @@ namespace Welririx.Core.Business
             {
                 GetProvider().EnsureTable(schema);
                 int rows = GetProvider().Execute(
-                    "DELETE FROM " + schema.Name + " WHERE " + string.Join(" AND ", KeyColumns.Select((k, i) => k.Column + " = @p" + i)),
+                    "DELETE FROM " + schema.Name + " WHERE " + KeyCondition(0),
                     KeyColumns.Select(k => Value(k.Column)).ToArray());
                 if (rows == 0) return Result.NoDataFound;
             }

@@ -76,9 +76,9 @@ namespace Welririx.Core.Business
                 extra.Add(link.LocalColumn + " = @x" + values.Count);
                 values.Add(Parent.Value(link.ParentColumn));
             }
-            if (schema.HasNullRec && schema.PrimaryKeyColl.Count == 1)
+            SchemaColumn key = DataProvider.NullRecordKey(schema);
+            if (key != null)
             {
-                SchemaColumn key = schema.Columns[schema.PrimaryKeyColl[0]];
                 extra.Add(key.Name + " <> @x" + values.Count);
                 values.Add(DataProvider.NullKey(key));
             }

@@ -88,9 +88,9 @@ namespace Welririx.Core.Data
                 sql.Append(", PRIMARY KEY (" + string.Join(", ", schema.PrimaryKeyColl) + ")");
             sql.Append(")");
             Execute(sql.ToString());
-            if (schema.HasNullRec && schema.PrimaryKeyColl.Count == 1)
+            SchemaColumn key = NullRecordKey(schema);
+            if (key != null)
             {
-                SchemaColumn key = schema.Columns[schema.PrimaryKeyColl[0]];
                 Execute("INSERT OR IGNORE INTO " + schema.Name + " (" + key.Name + ") VALUES (@p0)", NullKey(key));
             }
             m_Tables.Add(schema.Name);
@@ -98,6 +98,10 @@ namespace Welririx.Core.Data
 
         /// <summary>The key of a table's null record: 1 for a number, a space for a code.</summary>
         internal static object NullKey(SchemaColumn key) => IsNumeric(key) ? (object)1 : " ";
+
+        /// <summary>The key column of a table that keeps a null record under a single key, or null.</summary>
+        internal static SchemaColumn NullRecordKey(SchemaTable schema) =>
+            schema.HasNullRec && schema.PrimaryKeyColl.Count == 1 ? schema.Columns[schema.PrimaryKeyColl[0]] : null;
 
         private static bool IsNumeric(SchemaColumn column) => "ISFC".Contains(column.DataType ?? "V");
 

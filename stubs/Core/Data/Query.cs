@@ -205,11 +205,10 @@ namespace Welririx.Core.Data
                 columns.Add((alias + "." + column.Name, column));
             }
             string condition = query.Condition(where, Concatinator.And);
-            SchemaTable root = m_Schema.Root;
-            if (root.HasNullRec && root.PrimaryKeyColl.Count == 1)
+            SchemaColumn key = DataProvider.NullRecordKey(m_Schema.Root);
+            if (key != null)
             {
                 // The null record is left out, as a collection's Load leaves it out.
-                SchemaColumn key = root.Columns[root.PrimaryKeyColl[0]];
                 condition = (condition.Length > 0 ? "(" + condition + ") AND " : "") + "T0." + key.Name + " <> @p" + query.Values.Count;
                 query.Values.Add(DataProvider.NullKey(key));
             }

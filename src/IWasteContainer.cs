@@ -1,4 +1,3 @@
-using Welririx.AssetManagement;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.SolidWaste

@@ -22,14 +22,12 @@ namespace Welririx.AssetManagement.SolidWaste
         public SolidWateUnitOfMeasureBase() : base()
         {
             Init("SOLIDWASTEUNITOFMEASURE", "SolidWateUnitOfMeasure", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-            _componentCodeData = _solidWateUnitOfMeasureBaseData;
             SetDefaultValues();
         }
 
         public SolidWateUnitOfMeasureBase(SerializationInfo info, StreamingContext context) : base(info, context)
         {
             Init("SOLIDWASTEUNITOFMEASURE", "SolidWateUnitOfMeasure", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-            _componentCodeData = _solidWateUnitOfMeasureBaseData;
             SetDefaultValues();
         }
         #endregion Constructors
@@ -135,11 +133,6 @@ namespace Welririx.AssetManagement.SolidWaste
                     break;
             }
             return oResult;
-        }
-
-        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-        {
-            return Result.Success;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)
@@ -514,7 +507,7 @@ namespace Welririx.AssetManagement.SolidWaste
         /// The data of one SolidWateUnitOfMeasure row.
         /// </summary>
         [Serializable]
-        public class SolidWateUnitOfMeasureBaseData : ComponentCodeData<SolidWateUnitOfMeasureBaseData>, IComponentCodeData
+        public class SolidWateUnitOfMeasureBaseData : ComponentCodeData<SolidWateUnitOfMeasureBaseData>
         {
             public SolidWateUnitOfMeasureBaseData() : base(8)
             {
@@ -552,27 +545,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 }
                 return iResult;
             }
-
-            protected override void Copy(SolidWateUnitOfMeasureBaseData from, SolidWateUnitOfMeasureBaseData to)
-            {
-                to.ADDBY = from.ADDBY;
-                to.ADDDTTM = from.ADDDTTM;
-                to.CODE = from.CODE;
-                to.DESCRIPT = from.DESCRIPT;
-                to.EFFDATE = from.EFFDATE;
-                to.EXPDATE = from.EXPDATE;
-                to.MODBY = from.MODBY;
-                to.MODDTTM = from.MODDTTM;
-            }
-
-            string IComponentCodeData.ADDBY { get { return ADDBY; } set { ADDBY = value; } }
-            System.DateTime IComponentCodeData.ADDDTTM { get { return ADDDTTM; } set { ADDDTTM = value; } }
-            string IComponentCodeData.CODE { get { return CODE; } set { CODE = value; } }
-            string IComponentCodeData.DESCRIPT { get { return DESCRIPT; } set { DESCRIPT = value; } }
-            System.DateTime IComponentCodeData.EFFDATE { get { return EFFDATE; } set { EFFDATE = value; } }
-            System.DateTime IComponentCodeData.EXPDATE { get { return EXPDATE; } set { EXPDATE = value; } }
-            string IComponentCodeData.MODBY { get { return MODBY; } set { MODBY = value; } }
-            System.DateTime IComponentCodeData.MODDTTM { get { return MODDTTM; } set { MODDTTM = value; } }
         }
         #endregion ComponentData
     }

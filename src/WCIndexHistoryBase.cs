@@ -275,39 +275,6 @@ namespace Welririx.AssetManagement.SolidWaste
             }
         }
 
-        public virtual string InspectionCategory
-        {
-            get
-            {
-                if (CanAutoLoad("INSPCATEGORY"))
-                {
-                    LoadByKey();
-                }
-                return _wCIndexHistoryBaseData.INSPCATEGORY;
-            }
-            set
-            {
-                if (CanAutoLoad("INSPCATEGORY"))
-                {
-                    LoadByKey();
-                }
-                if (_wCIndexHistoryBaseData.INSPCATEGORY != value)
-                {
-                    _wCIndexHistoryBaseData.SetDirty("INSPCATEGORY");
-                    _wCIndexHistoryBaseData.INSPCATEGORY = value;
-                    InternalOnPropertyChanged("INSPCATEGORY", _wCIndexHistoryBaseData.INSPCATEGORY);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCIndexHistoryBaseData.SetNull("INSPCATEGORY");
-                }
-                else
-                {
-                    _wCIndexHistoryBaseData.SetNotNull("INSPCATEGORY");
-                }
-            }
-        }
-
         public virtual System.DateTime InspectionDate
         {
             get
@@ -588,56 +555,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 default:
                     oResult = base.GetDataValue(name);
                     break;
-            }
-            return oResult;
-        }
-
-        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-        {
-            Result oResult = Result.Success;
-            if (!oFKRelationships.ContainsKey("FK_WCINDHIST_COMPKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCINDHIST_COMPKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCINDHIST";
-                oRelation.FromKey = "COMPKEY";
-                oRelation.ToProdFamAndTable = "AssetManagement.COMP";
-                oRelation.ToKey = "COMPKEY";
-                oRelation.CommonID = "Asset";
-                oFKRelationships.Add("FK_WCINDHIST_COMPKEY1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCINDHIST_HISTKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCINDHIST_HISTKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCINDHIST";
-                oRelation.FromKey = "HISTKEY";
-                oRelation.ToProdFamAndTable = "WorkManagement.HISTORY";
-                oRelation.ToKey = "HISTKEY";
-                oRelation.CommonID = "WorkOrder";
-                oFKRelationships.Add("FK_WCINDHIST_HISTKEY1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCINDHIST_INDEXKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCINDHIST_INDEXKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCINDHIST";
-                oRelation.FromKey = "INDEXKEY";
-                oRelation.ToProdFamAndTable = "AssetManagement.ASSETINSPINDEX";
-                oRelation.ToKey = "INSPNDXKEY";
-                oRelation.CommonID = "AssetInspectionIndex";
-                oFKRelationships.Add("FK_WCINDHIST_INDEXKEY1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCINDHIST_INSPKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCINDHIST_INSPKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCINDHIST";
-                oRelation.FromKey = "INSPKEY";
-                oRelation.ToProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.ToKey = "INSPKEY";
-                oRelation.CommonID = "WCServiceInspection";
-                oFKRelationships.Add("FK_WCINDHIST_INSPKEY1", oRelation);
             }
             return oResult;
         }
@@ -1244,22 +1161,6 @@ namespace Welririx.AssetManagement.SolidWaste
                         break;
                 }
                 return iResult;
-            }
-
-            protected override void Copy(WCIndexHistoryBaseData from, WCIndexHistoryBaseData to)
-            {
-                to.ADDBY = from.ADDBY;
-                to.ADDDTTM = from.ADDDTTM;
-                to.COMPKEY = from.COMPKEY;
-                to.HISTKEY = from.HISTKEY;
-                to.INDEXKEY = from.INDEXKEY;
-                to.INDEXVAL = from.INDEXVAL;
-                to.INDHISTKEY = from.INDHISTKEY;
-                to.INSPCATEGORY = from.INSPCATEGORY;
-                to.INSPDATE = from.INSPDATE;
-                to.INSPKEY = from.INSPKEY;
-                to.MODBY = from.MODBY;
-                to.MODDTTM = from.MODDTTM;
             }
         }
         #endregion ComponentData

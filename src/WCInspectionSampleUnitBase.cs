@@ -42,72 +42,6 @@ namespace Welririx.AssetManagement.SolidWaste
         #endregion Constructors
 
         #region Properties
-        public virtual double AreaFt
-        {
-            get
-            {
-                if (CanAutoLoad("AREAFT"))
-                {
-                    LoadByKey();
-                }
-                return _wCInspectionSampleUnitBaseData.AREAFT;
-            }
-            set
-            {
-                if (CanAutoLoad("AREAFT"))
-                {
-                    LoadByKey();
-                }
-                if (_wCInspectionSampleUnitBaseData.AREAFT != value)
-                {
-                    _wCInspectionSampleUnitBaseData.SetDirty("AREAFT");
-                    _wCInspectionSampleUnitBaseData.AREAFT = value;
-                    InternalOnPropertyChanged("AREAFT", _wCInspectionSampleUnitBaseData.AREAFT);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCInspectionSampleUnitBaseData.SetNull("AREAFT");
-                }
-                else
-                {
-                    _wCInspectionSampleUnitBaseData.SetNotNull("AREAFT");
-                }
-            }
-        }
-
-        public virtual double AreaMM
-        {
-            get
-            {
-                if (CanAutoLoad("AREAMM"))
-                {
-                    LoadByKey();
-                }
-                return _wCInspectionSampleUnitBaseData.AREAMM;
-            }
-            set
-            {
-                if (CanAutoLoad("AREAMM"))
-                {
-                    LoadByKey();
-                }
-                if (_wCInspectionSampleUnitBaseData.AREAMM != value)
-                {
-                    _wCInspectionSampleUnitBaseData.SetDirty("AREAMM");
-                    _wCInspectionSampleUnitBaseData.AREAMM = value;
-                    InternalOnPropertyChanged("AREAMM", _wCInspectionSampleUnitBaseData.AREAMM);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCInspectionSampleUnitBaseData.SetNull("AREAMM");
-                }
-                else
-                {
-                    _wCInspectionSampleUnitBaseData.SetNotNull("AREAMM");
-                }
-            }
-        }
-
         public virtual int InspectionSampleUnitKey
         {
             get
@@ -232,72 +166,6 @@ namespace Welririx.AssetManagement.SolidWaste
             }
         }
 
-        public virtual double LengthMM
-        {
-            get
-            {
-                if (CanAutoLoad("LENGTHMM"))
-                {
-                    LoadByKey();
-                }
-                return _wCInspectionSampleUnitBaseData.LENGTHMM;
-            }
-            set
-            {
-                if (CanAutoLoad("LENGTHMM"))
-                {
-                    LoadByKey();
-                }
-                if (_wCInspectionSampleUnitBaseData.LENGTHMM != value)
-                {
-                    _wCInspectionSampleUnitBaseData.SetDirty("LENGTHMM");
-                    _wCInspectionSampleUnitBaseData.LENGTHMM = value;
-                    InternalOnPropertyChanged("LENGTHMM", _wCInspectionSampleUnitBaseData.LENGTHMM);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCInspectionSampleUnitBaseData.SetNull("LENGTHMM");
-                }
-                else
-                {
-                    _wCInspectionSampleUnitBaseData.SetNotNull("LENGTHMM");
-                }
-            }
-        }
-
-        public virtual string SampleDescription
-        {
-            get
-            {
-                if (CanAutoLoad("SAMPLEDESC"))
-                {
-                    LoadByKey();
-                }
-                return _wCInspectionSampleUnitBaseData.SAMPLEDESC;
-            }
-            set
-            {
-                if (CanAutoLoad("SAMPLEDESC"))
-                {
-                    LoadByKey();
-                }
-                if (_wCInspectionSampleUnitBaseData.SAMPLEDESC != value)
-                {
-                    _wCInspectionSampleUnitBaseData.SetDirty("SAMPLEDESC");
-                    _wCInspectionSampleUnitBaseData.SAMPLEDESC = value;
-                    InternalOnPropertyChanged("SAMPLEDESC", _wCInspectionSampleUnitBaseData.SAMPLEDESC);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCInspectionSampleUnitBaseData.SetNull("SAMPLEDESC");
-                }
-                else
-                {
-                    _wCInspectionSampleUnitBaseData.SetNotNull("SAMPLEDESC");
-                }
-            }
-        }
-
         public virtual string UnitNumber
         {
             get
@@ -327,72 +195,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     _wCInspectionSampleUnitBaseData.SetNotNull("UNITNUMBER");
-                }
-            }
-        }
-
-        public virtual double WidthFt
-        {
-            get
-            {
-                if (CanAutoLoad("WIDTHFT"))
-                {
-                    LoadByKey();
-                }
-                return _wCInspectionSampleUnitBaseData.WIDTHFT;
-            }
-            set
-            {
-                if (CanAutoLoad("WIDTHFT"))
-                {
-                    LoadByKey();
-                }
-                if (_wCInspectionSampleUnitBaseData.WIDTHFT != value)
-                {
-                    _wCInspectionSampleUnitBaseData.SetDirty("WIDTHFT");
-                    _wCInspectionSampleUnitBaseData.WIDTHFT = value;
-                    InternalOnPropertyChanged("WIDTHFT", _wCInspectionSampleUnitBaseData.WIDTHFT);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCInspectionSampleUnitBaseData.SetNull("WIDTHFT");
-                }
-                else
-                {
-                    _wCInspectionSampleUnitBaseData.SetNotNull("WIDTHFT");
-                }
-            }
-        }
-
-        public virtual double WidthMM
-        {
-            get
-            {
-                if (CanAutoLoad("WIDTHMM"))
-                {
-                    LoadByKey();
-                }
-                return _wCInspectionSampleUnitBaseData.WIDTHMM;
-            }
-            set
-            {
-                if (CanAutoLoad("WIDTHMM"))
-                {
-                    LoadByKey();
-                }
-                if (_wCInspectionSampleUnitBaseData.WIDTHMM != value)
-                {
-                    _wCInspectionSampleUnitBaseData.SetDirty("WIDTHMM");
-                    _wCInspectionSampleUnitBaseData.WIDTHMM = value;
-                    InternalOnPropertyChanged("WIDTHMM", _wCInspectionSampleUnitBaseData.WIDTHMM);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCInspectionSampleUnitBaseData.SetNull("WIDTHMM");
-                }
-                else
-                {
-                    _wCInspectionSampleUnitBaseData.SetNotNull("WIDTHMM");
                 }
             }
         }
@@ -550,23 +352,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 default:
                     oResult = base.GetDataValue(name);
                     break;
-            }
-            return oResult;
-        }
-
-        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-        {
-            Result oResult = Result.Success;
-            if (!oFKRelationships.ContainsKey("FK_WCSAMPLEUNIT_INSPKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSAMPLEUNIT_INSPKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSAMPLEUNIT";
-                oRelation.FromKey = "INSPKEY";
-                oRelation.ToProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.ToKey = "INSPKEY";
-                oRelation.CommonID = "WCServiceInspection";
-                oFKRelationships.Add("FK_WCSAMPLEUNIT_INSPKEY1", oRelation);
             }
             return oResult;
         }
@@ -1250,24 +1035,6 @@ namespace Welririx.AssetManagement.SolidWaste
                         break;
                 }
                 return iResult;
-            }
-
-            protected override void Copy(WCInspectionSampleUnitBaseData from, WCInspectionSampleUnitBaseData to)
-            {
-                to.ADDBY = from.ADDBY;
-                to.ADDDTTM = from.ADDDTTM;
-                to.AREAFT = from.AREAFT;
-                to.AREAMM = from.AREAMM;
-                to.CONDSAMPLEUNITKEY = from.CONDSAMPLEUNITKEY;
-                to.INSPKEY = from.INSPKEY;
-                to.LENGTHFT = from.LENGTHFT;
-                to.LENGTHMM = from.LENGTHMM;
-                to.MODBY = from.MODBY;
-                to.MODDTTM = from.MODDTTM;
-                to.SAMPLEDESC = from.SAMPLEDESC;
-                to.UNITNUMBER = from.UNITNUMBER;
-                to.WIDTHFT = from.WIDTHFT;
-                to.WIDTHMM = from.WIDTHMM;
             }
         }
         #endregion ComponentData

@@ -1268,100 +1268,6 @@ namespace Welririx.AssetManagement.SolidWaste
             return oResult;
         }
 
-        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-        {
-            Result oResult = Result.Success;
-            if (!oFKRelationships.ContainsKey("FK_WCSERVICEINSP_ASSIGNEDTO1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVICEINSP_ASSIGNEDTO";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.FromKey = "ASSIGNEDTO";
-                oRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
-                oRelation.ToKey = "EMPID";
-                oRelation.CommonID = "Employee";
-                oFKRelationships.Add("FK_WCSERVICEINSP_ASSIGNEDTO1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCSERVICEINSP_BUDGETNUMKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVICEINSP_BUDGETNUMKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.FromKey = "BUDGETNUMKEY";
-                oRelation.ToProdFamAndTable = "WorkManagement.BUDGETNUM";
-                oRelation.ToKey = "BUDGETNUMKEY";
-                oRelation.CommonID = "BudgetNumber";
-                oFKRelationships.Add("FK_WCSERVICEINSP_BUDGETNUMKEY1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCSERVICEINSP_COMPKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVICEINSP_COMPKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.FromKey = "COMPKEY";
-                oRelation.ToProdFamAndTable = "AssetManagement.COMP";
-                oRelation.ToKey = "COMPKEY";
-                oRelation.CommonID = "Asset";
-                oFKRelationships.Add("FK_WCSERVICEINSP_COMPKEY1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCSERVICEINSP_COMPLETEDBY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVICEINSP_COMPLETEDBY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.FromKey = "COMPLETEDBY";
-                oRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
-                oRelation.ToKey = "EMPID";
-                oRelation.CommonID = "Employee";
-                oFKRelationships.Add("FK_WCSERVICEINSP_COMPLETEDBY1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCSERVICEINSP_GROUPINSPKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVICEINSP_GROUPINSPKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.FromKey = "GROUPINSPKEY";
-                oRelation.ToProdFamAndTable = "AssetManagement.GROUPINSP";
-                oRelation.ToKey = "GROUPINSPKEY";
-                oRelation.CommonID = "GroupInspection";
-                oFKRelationships.Add("FK_WCSERVICEINSP_GROUPINSPKEY1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCSERVICEINSP_INITIATEDBY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVICEINSP_INITIATEDBY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.FromKey = "INITIATEDBY";
-                oRelation.ToProdFamAndTable = "Resources.EMPLOYEE";
-                oRelation.ToKey = "EMPID";
-                oRelation.CommonID = "Employee";
-                oFKRelationships.Add("FK_WCSERVICEINSP_INITIATEDBY1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCSERVICEINSP_INSPTYPEKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVICEINSP_INSPTYPEKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.FromKey = "INSPTYPEKEY";
-                oRelation.ToProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSPTYPE";
-                oRelation.ToKey = "INSPTYPEKEY";
-                oRelation.CommonID = "ServiceInspectionTypes";
-                oFKRelationships.Add("FK_WCSERVICEINSP_INSPTYPEKEY1", oRelation);
-            }
-            if (!oFKRelationships.ContainsKey("FK_WCSERVICEINSP_RESPONSIBILITY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVICEINSP_RESPONSIBILITY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSP";
-                oRelation.FromKey = "RESPONSIBILITY";
-                oRelation.ToProdFamAndTable = "AssetManagement.RESPONSIBILITY";
-                oRelation.ToKey = "CODE";
-                oRelation.CommonID = "Responsibility";
-                oFKRelationships.Add("FK_WCSERVICEINSP_RESPONSIBILITY1", oRelation);
-            }
-            return oResult;
-        }
-
         public static Result GetSchemaTable(out SchemaTable oTable)
         {
             Result oResult = Result.Success;
@@ -2535,35 +2441,6 @@ namespace Welririx.AssetManagement.SolidWaste
                         break;
                 }
                 return iResult;
-            }
-
-            protected override void Copy(WCServiceInspectionBaseData from, WCServiceInspectionBaseData to)
-            {
-                to.ADDBY = from.ADDBY;
-                to.ADDDTTM = from.ADDDTTM;
-                to.ASSIGNEDTO = from.ASSIGNEDTO;
-                to.BUDGETNUMKEY = from.BUDGETNUMKEY;
-                to.CANCEL = from.CANCEL;
-                to.COMPKEY = from.COMPKEY;
-                to.COMPLETEDBY = from.COMPLETEDBY;
-                to.COMPLETEDDTTM = from.COMPLETEDDTTM;
-                to.COMPONENTS = from.COMPONENTS;
-                to.GROUPINSPKEY = from.GROUPINSPKEY;
-                to.INITDTTM = from.INITDTTM;
-                to.INITIATEDBY = from.INITIATEDBY;
-                to.INSPKEY = from.INSPKEY;
-                to.INSPSOURCE = from.INSPSOURCE;
-                to.INSPTYPEKEY = from.INSPTYPEKEY;
-                to.MODBY = from.MODBY;
-                to.MODDTTM = from.MODDTTM;
-                to.OBSERVATIONSETTING = from.OBSERVATIONSETTING;
-                to.PRIORITY = from.PRIORITY;
-                to.PROBLEM = from.PROBLEM;
-                to.PROJECT = from.PROJECT;
-                to.REFNUM = from.REFNUM;
-                to.RESPONSIBILITY = from.RESPONSIBILITY;
-                to.SCHEDDTTM = from.SCHEDDTTM;
-                to.STARTDTTM = from.STARTDTTM;
             }
         }
         #endregion ComponentData

@@ -132,11 +132,6 @@ namespace Welririx.AssetManagement.SolidWaste
             return oResult;
         }
 
-        public static Result GetSchemaTable(out SchemaTable oTable)
-        {
-            return WCServiceInspectionBase.GetSchemaTable(out oTable);
-        }
-
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
             return WCServiceInspectionBase.GetSchemaTable(out oTable);

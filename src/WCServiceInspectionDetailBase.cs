@@ -36,105 +36,6 @@ namespace Welririx.AssetManagement.SolidWaste
         #endregion Constructors
 
         #region Properties
-        public virtual int AddConditionFormula
-        {
-            get
-            {
-                if (CanAutoLoad("ADDCONDFRMLA"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionDetailBaseData.ADDCONDFRMLA;
-            }
-            set
-            {
-                if (CanAutoLoad("ADDCONDFRMLA"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionDetailBaseData.ADDCONDFRMLA != value)
-                {
-                    _wCServiceInspectionDetailBaseData.SetDirty("ADDCONDFRMLA");
-                    _wCServiceInspectionDetailBaseData.ADDCONDFRMLA = value;
-                    InternalOnPropertyChanged("ADDCONDFRMLA", _wCServiceInspectionDetailBaseData.ADDCONDFRMLA);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionDetailBaseData.SetNull("ADDCONDFRMLA");
-                }
-                else
-                {
-                    _wCServiceInspectionDetailBaseData.SetNotNull("ADDCONDFRMLA");
-                }
-            }
-        }
-
-        public virtual string ClassDescription
-        {
-            get
-            {
-                if (CanAutoLoad("CLASSDESC"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionDetailBaseData.CLASSDESC;
-            }
-            set
-            {
-                if (CanAutoLoad("CLASSDESC"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionDetailBaseData.CLASSDESC != value)
-                {
-                    _wCServiceInspectionDetailBaseData.SetDirty("CLASSDESC");
-                    _wCServiceInspectionDetailBaseData.CLASSDESC = value;
-                    InternalOnPropertyChanged("CLASSDESC", _wCServiceInspectionDetailBaseData.CLASSDESC);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionDetailBaseData.SetNull("CLASSDESC");
-                }
-                else
-                {
-                    _wCServiceInspectionDetailBaseData.SetNotNull("CLASSDESC");
-                }
-            }
-        }
-
-        public virtual string ClassName
-        {
-            get
-            {
-                if (CanAutoLoad("CLASSNAME"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionDetailBaseData.CLASSNAME;
-            }
-            set
-            {
-                if (CanAutoLoad("CLASSNAME"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionDetailBaseData.CLASSNAME != value)
-                {
-                    _wCServiceInspectionDetailBaseData.SetDirty("CLASSNAME");
-                    _wCServiceInspectionDetailBaseData.CLASSNAME = value;
-                    InternalOnPropertyChanged("CLASSNAME", _wCServiceInspectionDetailBaseData.CLASSNAME);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionDetailBaseData.SetNull("CLASSNAME");
-                }
-                else
-                {
-                    _wCServiceInspectionDetailBaseData.SetNotNull("CLASSNAME");
-                }
-            }
-        }
-
         public virtual int DisplayOrder
         {
             get
@@ -164,72 +65,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     _wCServiceInspectionDetailBaseData.SetNotNull("DISPLAYORDER");
-                }
-            }
-        }
-
-        public virtual System.DateTime EffectiveDate
-        {
-            get
-            {
-                if (CanAutoLoad("EFFECTIVEDATE"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionDetailBaseData.EFFECTIVEDATE;
-            }
-            set
-            {
-                if (CanAutoLoad("EFFECTIVEDATE"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionDetailBaseData.EFFECTIVEDATE != value)
-                {
-                    _wCServiceInspectionDetailBaseData.SetDirty("EFFECTIVEDATE");
-                    _wCServiceInspectionDetailBaseData.EFFECTIVEDATE = value;
-                    InternalOnPropertyChanged("EFFECTIVEDATE", _wCServiceInspectionDetailBaseData.EFFECTIVEDATE);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionDetailBaseData.SetNull("EFFECTIVEDATE");
-                }
-                else
-                {
-                    _wCServiceInspectionDetailBaseData.SetNotNull("EFFECTIVEDATE");
-                }
-            }
-        }
-
-        public virtual System.DateTime ExpireDate
-        {
-            get
-            {
-                if (CanAutoLoad("EXPIREDATE"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionDetailBaseData.EXPIREDATE;
-            }
-            set
-            {
-                if (CanAutoLoad("EXPIREDATE"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionDetailBaseData.EXPIREDATE != value)
-                {
-                    _wCServiceInspectionDetailBaseData.SetDirty("EXPIREDATE");
-                    _wCServiceInspectionDetailBaseData.EXPIREDATE = value;
-                    InternalOnPropertyChanged("EXPIREDATE", _wCServiceInspectionDetailBaseData.EXPIREDATE);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionDetailBaseData.SetNull("EXPIREDATE");
-                }
-                else
-                {
-                    _wCServiceInspectionDetailBaseData.SetNotNull("EXPIREDATE");
                 }
             }
         }
@@ -447,12 +282,6 @@ namespace Welririx.AssetManagement.SolidWaste
                     oResult = base.GetDataValue(name);
                     break;
             }
-            return oResult;
-        }
-
-        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-        {
-            Result oResult = Result.Success;
             return oResult;
         }
 
@@ -1046,22 +875,6 @@ namespace Welririx.AssetManagement.SolidWaste
                         break;
                 }
                 return iResult;
-            }
-
-            protected override void Copy(WCServiceInspectionDetailBaseData from, WCServiceInspectionDetailBaseData to)
-            {
-                to.ADDBY = from.ADDBY;
-                to.ADDCONDFRMLA = from.ADDCONDFRMLA;
-                to.ADDDTTM = from.ADDDTTM;
-                to.CLASSDESC = from.CLASSDESC;
-                to.CLASSNAME = from.CLASSNAME;
-                to.DISPLAYORDER = from.DISPLAYORDER;
-                to.EFFECTIVEDATE = from.EFFECTIVEDATE;
-                to.EXPIREDATE = from.EXPIREDATE;
-                to.MODBY = from.MODBY;
-                to.MODDTTM = from.MODDTTM;
-                to.SERVICEINSPDETAILKEY = from.SERVICEINSPDETAILKEY;
-                to.TITLE = from.TITLE;
             }
         }
         #endregion ComponentData

@@ -109,39 +109,6 @@ namespace Welririx.AssetManagement.SolidWaste
             }
         }
 
-        public virtual string SeverityDescription
-        {
-            get
-            {
-                if (CanAutoLoad("SEVDESC"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionTypeObSeverityBaseData.SEVDESC;
-            }
-            set
-            {
-                if (CanAutoLoad("SEVDESC"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionTypeObSeverityBaseData.SEVDESC != value)
-                {
-                    _wCServiceInspectionTypeObSeverityBaseData.SetDirty("SEVDESC");
-                    _wCServiceInspectionTypeObSeverityBaseData.SEVDESC = value;
-                    InternalOnPropertyChanged("SEVDESC", _wCServiceInspectionTypeObSeverityBaseData.SEVDESC);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionTypeObSeverityBaseData.SetNull("SEVDESC");
-                }
-                else
-                {
-                    _wCServiceInspectionTypeObSeverityBaseData.SetNotNull("SEVDESC");
-                }
-            }
-        }
-
         public virtual string ObservationSeverity
         {
             get
@@ -171,39 +138,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     _wCServiceInspectionTypeObSeverityBaseData.SetNotNull("SEVERITY");
-                }
-            }
-        }
-
-        public virtual double WeightingFactor
-        {
-            get
-            {
-                if (CanAutoLoad("WEIGHTINGFACTOR"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionTypeObSeverityBaseData.WEIGHTINGFACTOR;
-            }
-            set
-            {
-                if (CanAutoLoad("WEIGHTINGFACTOR"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionTypeObSeverityBaseData.WEIGHTINGFACTOR != value)
-                {
-                    _wCServiceInspectionTypeObSeverityBaseData.SetDirty("WEIGHTINGFACTOR");
-                    _wCServiceInspectionTypeObSeverityBaseData.WEIGHTINGFACTOR = value;
-                    InternalOnPropertyChanged("WEIGHTINGFACTOR", _wCServiceInspectionTypeObSeverityBaseData.WEIGHTINGFACTOR);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionTypeObSeverityBaseData.SetNull("WEIGHTINGFACTOR");
-                }
-                else
-                {
-                    _wCServiceInspectionTypeObSeverityBaseData.SetNotNull("WEIGHTINGFACTOR");
                 }
             }
         }
@@ -309,23 +243,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 default:
                     oResult = base.GetDataValue(name);
                     break;
-            }
-            return oResult;
-        }
-
-        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-        {
-            Result oResult = Result.Success;
-            if (!oFKRelationships.ContainsKey("FK_WCSERVINSPTYPEOBSEV_OBKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVINSPTYPEOBSEV_OBKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVINSPTYPEOBSEV";
-                oRelation.FromKey = "OBKEY";
-                oRelation.ToProdFamAndTable = "AssetManagement.SolidWaste.WCSERVINSPTYPEOB";
-                oRelation.ToKey = "OBKEY";
-                oRelation.CommonID = "WCServiceInspectionTypeObservation";
-                oFKRelationships.Add("FK_WCSERVINSPTYPEOBSEV_OBKEY1", oRelation);
             }
             return oResult;
         }
@@ -794,19 +711,6 @@ namespace Welririx.AssetManagement.SolidWaste
                         break;
                 }
                 return iResult;
-            }
-
-            protected override void Copy(WCServiceInspectionTypeObSeverityBaseData from, WCServiceInspectionTypeObSeverityBaseData to)
-            {
-                to.ADDBY = from.ADDBY;
-                to.ADDDTTM = from.ADDDTTM;
-                to.MODBY = from.MODBY;
-                to.MODDTTM = from.MODDTTM;
-                to.OBKEY = from.OBKEY;
-                to.OBSEVKEY = from.OBSEVKEY;
-                to.SEVDESC = from.SEVDESC;
-                to.SEVERITY = from.SEVERITY;
-                to.WEIGHTINGFACTOR = from.WEIGHTINGFACTOR;
             }
         }
         #endregion ComponentData

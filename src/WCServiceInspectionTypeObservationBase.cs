@@ -42,39 +42,6 @@ namespace Welririx.AssetManagement.SolidWaste
         #endregion Constructors
 
         #region Properties
-        public virtual System.DateTime ExpireDate
-        {
-            get
-            {
-                if (CanAutoLoad("EXPDATE"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionTypeObservationBaseData.EXPDATE;
-            }
-            set
-            {
-                if (CanAutoLoad("EXPDATE"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionTypeObservationBaseData.EXPDATE != value)
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetDirty("EXPDATE");
-                    _wCServiceInspectionTypeObservationBaseData.EXPDATE = value;
-                    InternalOnPropertyChanged("EXPDATE", _wCServiceInspectionTypeObservationBaseData.EXPDATE);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNull("EXPDATE");
-                }
-                else
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNotNull("EXPDATE");
-                }
-            }
-        }
-
         public virtual IWCServiceInspectionType InspectionType
         {
             get
@@ -228,138 +195,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 {
                     NotifyParent();
                     InternalOnPropertyChanged("OBKEY", _wCServiceInspectionTypeObservationBaseData.OBKEY);
-                }
-            }
-        }
-
-        public virtual string DetailPageName
-        {
-            get
-            {
-                if (CanAutoLoad("OBSDETAILPAGENAME"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME;
-            }
-            set
-            {
-                if (CanAutoLoad("OBSDETAILPAGENAME"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME != value)
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetDirty("OBSDETAILPAGENAME");
-                    _wCServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME = value;
-                    InternalOnPropertyChanged("OBSDETAILPAGENAME", _wCServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNull("OBSDETAILPAGENAME");
-                }
-                else
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNotNull("OBSDETAILPAGENAME");
-                }
-            }
-        }
-
-        public virtual string ObservationGroup
-        {
-            get
-            {
-                if (CanAutoLoad("OBSERVATIONGROUP"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
-            }
-            set
-            {
-                if (CanAutoLoad("OBSERVATIONGROUP"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP != value)
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetDirty("OBSERVATIONGROUP");
-                    _wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = value;
-                    InternalOnPropertyChanged("OBSERVATIONGROUP", _wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNull("OBSERVATIONGROUP");
-                }
-                else
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
-                }
-            }
-        }
-
-        public virtual string UnitOfMeasure
-        {
-            get
-            {
-                if (CanAutoLoad("OBUM"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionTypeObservationBaseData.OBUM;
-            }
-            set
-            {
-                if (CanAutoLoad("OBUM"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionTypeObservationBaseData.OBUM != value)
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetDirty("OBUM");
-                    _wCServiceInspectionTypeObservationBaseData.OBUM = value;
-                    InternalOnPropertyChanged("OBUM", _wCServiceInspectionTypeObservationBaseData.OBUM);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNull("OBUM");
-                }
-                else
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
-                }
-            }
-        }
-
-        public virtual double WeightingFactor
-        {
-            get
-            {
-                if (CanAutoLoad("WEIGHTINGFACTOR"))
-                {
-                    LoadByKey();
-                }
-                return _wCServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR;
-            }
-            set
-            {
-                if (CanAutoLoad("WEIGHTINGFACTOR"))
-                {
-                    LoadByKey();
-                }
-                if (_wCServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR != value)
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetDirty("WEIGHTINGFACTOR");
-                    _wCServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR = value;
-                    InternalOnPropertyChanged("WEIGHTINGFACTOR", _wCServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR);
-                }
-                if (IsEmptyValue(value))
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNull("WEIGHTINGFACTOR");
-                }
-                else
-                {
-                    _wCServiceInspectionTypeObservationBaseData.SetNotNull("WEIGHTINGFACTOR");
                 }
             }
         }
@@ -529,23 +364,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 default:
                     oResult = base.GetDataValue(name);
                     break;
-            }
-            return oResult;
-        }
-
-        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-        {
-            Result oResult = Result.Success;
-            if (!oFKRelationships.ContainsKey("FK_WCSERVINSPTYPEOB_INSPTYPEKEY1"))
-            {
-                CRelation oRelation = new CRelation();
-                oRelation.Name = "FK_WCSERVINSPTYPEOB_INSPTYPEKEY";
-                oRelation.FromProdFamAndTable = "AssetManagement.SolidWaste.WCSERVINSPTYPEOB";
-                oRelation.FromKey = "INSPTYPEKEY";
-                oRelation.ToProdFamAndTable = "AssetManagement.SolidWaste.WCSERVICEINSPTYPE";
-                oRelation.ToKey = "INSPTYPEKEY";
-                oRelation.CommonID = "ObservationDefinitions";
-                oFKRelationships.Add("FK_WCSERVINSPTYPEOB_INSPTYPEKEY1", oRelation);
             }
             return oResult;
         }
@@ -1186,23 +1004,6 @@ namespace Welririx.AssetManagement.SolidWaste
                         break;
                 }
                 return iResult;
-            }
-
-            protected override void Copy(WCServiceInspectionTypeObservationBaseData from, WCServiceInspectionTypeObservationBaseData to)
-            {
-                to.ADDBY = from.ADDBY;
-                to.ADDDTTM = from.ADDDTTM;
-                to.EXPDATE = from.EXPDATE;
-                to.INSPTYPEKEY = from.INSPTYPEKEY;
-                to.MODBY = from.MODBY;
-                to.MODDTTM = from.MODDTTM;
-                to.OBCODE = from.OBCODE;
-                to.OBDESC = from.OBDESC;
-                to.OBKEY = from.OBKEY;
-                to.OBSDETAILPAGENAME = from.OBSDETAILPAGENAME;
-                to.OBSERVATIONGROUP = from.OBSERVATIONGROUP;
-                to.OBUM = from.OBUM;
-                to.WEIGHTINGFACTOR = from.WEIGHTINGFACTOR;
             }
         }
         #endregion ComponentData

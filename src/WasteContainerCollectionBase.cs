@@ -73,11 +73,6 @@ namespace Welririx.AssetManagement.SolidWaste
             return oResult;
         }
 
-        public static Result GetSchemaTable(out SchemaTable oTable)
-        {
-            return WasteContainerBase.GetSchemaTable(out oTable);
-        }
-
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
             return WasteContainerBase.GetSchemaTable(out oTable);

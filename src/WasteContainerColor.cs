@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.SolidWaste
 {
@@ -10,10 +9,6 @@ namespace Welririx.AssetManagement.SolidWaste
     public class WasteContainerColor : WasteContainerColorBase, IWasteContainerColor
     {
         public WasteContainerColor() : base()
-        {
-        }
-
-        public WasteContainerColor(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }

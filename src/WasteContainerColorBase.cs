@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
@@ -22,14 +21,6 @@ namespace Welririx.AssetManagement.SolidWaste
         public WasteContainerColorBase() : base()
         {
             Init("WASTECONTCOLOR", "WasteContainerColor", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-            _componentCodeData = _wasteContainerColorBaseData;
-            SetDefaultValues();
-        }
-
-        public WasteContainerColorBase(SerializationInfo info, StreamingContext context) : base(info, context)
-        {
-            Init("WASTECONTCOLOR", "WasteContainerColor", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
-            _componentCodeData = _wasteContainerColorBaseData;
             SetDefaultValues();
         }
         #endregion Constructors
@@ -135,11 +126,6 @@ namespace Welririx.AssetManagement.SolidWaste
                     break;
             }
             return oResult;
-        }
-
-        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-        {
-            return Result.Success;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)
@@ -514,7 +500,7 @@ namespace Welririx.AssetManagement.SolidWaste
         /// The data of one WasteContainerColor row.
         /// </summary>
         [Serializable]
-        public class WasteContainerColorBaseData : ComponentCodeData<WasteContainerColorBaseData>, IComponentCodeData
+        public class WasteContainerColorBaseData : ComponentCodeData<WasteContainerColorBaseData>
         {
             public WasteContainerColorBaseData() : base(8)
             {
@@ -552,27 +538,6 @@ namespace Welririx.AssetManagement.SolidWaste
                 }
                 return iResult;
             }
-
-            protected override void Copy(WasteContainerColorBaseData from, WasteContainerColorBaseData to)
-            {
-                to.ADDBY = from.ADDBY;
-                to.ADDDTTM = from.ADDDTTM;
-                to.CODE = from.CODE;
-                to.DESCRIPT = from.DESCRIPT;
-                to.EFFDATE = from.EFFDATE;
-                to.EXPDATE = from.EXPDATE;
-                to.MODBY = from.MODBY;
-                to.MODDTTM = from.MODDTTM;
-            }
-
-            string IComponentCodeData.ADDBY { get { return ADDBY; } set { ADDBY = value; } }
-            System.DateTime IComponentCodeData.ADDDTTM { get { return ADDDTTM; } set { ADDDTTM = value; } }
-            string IComponentCodeData.CODE { get { return CODE; } set { CODE = value; } }
-            string IComponentCodeData.DESCRIPT { get { return DESCRIPT; } set { DESCRIPT = value; } }
-            System.DateTime IComponentCodeData.EFFDATE { get { return EFFDATE; } set { EFFDATE = value; } }
-            System.DateTime IComponentCodeData.EXPDATE { get { return EXPDATE; } set { EXPDATE = value; } }
-            string IComponentCodeData.MODBY { get { return MODBY; } set { MODBY = value; } }
-            System.DateTime IComponentCodeData.MODDTTM { get { return MODDTTM; } set { MODDTTM = value; } }
         }
         #endregion ComponentData
     }

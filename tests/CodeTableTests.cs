@@ -82,8 +82,6 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             Assert.False(result.IsSuccess);
             Assert.Equal(28011, result[0].Code);
             Assert.Equal("Steel", material.Description);
-            SolidWateUnitOfMeasureCollection units = New<SolidWateUnitOfMeasureCollection>();
-            Assert.Equal(28011, units.SetDataValue("CODE", 7)[0].Code);
         }
 
         [Fact]

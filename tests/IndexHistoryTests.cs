@@ -67,8 +67,6 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
         public void HistoryIsAddedRecalculatedThroughTheHandlerAndListed()
         {
             WCIndexHistory history = History(Index(31));
-            Assert.Equal(new DateTime(2026, 12, 10, 9, 0, 0), history.InspectionDate);
-
             Assert.True(history.Update().IsSuccess);
             Assert.Equal(90d, Stored(history));
 
@@ -92,6 +90,10 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
         [Fact]
         public void HandlerRunsOnlyForAnIndexAndAHandlerAboveOneAndItsFailureStopsTheSave()
         {
+            AssetInspectionIndex nullIndex = New<AssetInspectionIndex>();
+            nullIndex.InspectionIndexKey = 1;
+            nullIndex.HandlerKey = 31;
+            Assert.True(nullIndex.Update().IsSuccess);
             WCIndexHistory noIndex = History(null);
             noIndex.IndexValue = 7;
             Assert.True(noIndex.Update().IsSuccess);
@@ -103,6 +105,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             m_Inspection.Problem = "FAIL";
             Assert.True(m_Inspection.Update().IsSuccess);
             WCIndexHistory failing = History(Index(31));
+            failing.IndexValue = 6;
             Result result = failing.Update();
             Assert.Equal(9, result.Last().Code);
             Assert.Equal(5d, Stored(failing));

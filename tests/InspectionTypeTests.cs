@@ -77,11 +77,14 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
         }
 
         [Fact]
-        public void InspectionTypeRefusesABlankNameAndAnUnknownUnitOfWork()
+        public void InspectionTypeRefusesABlankNameAMissingKeyAndAnUnknownUnitOfWork()
         {
             WCServiceInspectionType blank = New<WCServiceInspectionType>();
             blank.InspectionTypeKey = 10;
             Assert.Equal(7178000, blank.Add()[0].Code);
+            WCServiceInspectionType keyless = New<WCServiceInspectionType>();
+            keyless.InspectionType = "WEEKLY";
+            Assert.Equal(7178001, keyless.Update()[0].Code);
 
             WCServiceInspectionType unknown = New<WCServiceInspectionType>();
             unknown.InspectionTypeKey = 11;
@@ -106,7 +109,12 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             comp.ComponentType = Lookup<WCComponentType>("LID");
             comp.InspectionType = Stored(10);
             Assert.True(comp.Add().IsSuccess);
+            comp.SetDataValue("ADDBY", "IMPORT");
             Assert.True(comp.Update().IsSuccess);
+            WCServiceInspectionTypeComp stored = New<WCServiceInspectionTypeComp>();
+            stored.ComponentType = Lookup<WCComponentType>("LID");
+            stored.InspectionType = Stored(10);
+            Assert.Equal(("IMPORT", "TEST"), (stored.GetDataValue("ADDBY"), stored.GetDataValue("MODBY")));
             Assert.True(comp.Delete().IsSuccess);
 
             WCServiceInspectionDetail[] details = Enumerable.Range(0, 3).Select(i => New<WCServiceInspectionDetail>()).ToArray();
@@ -165,16 +173,21 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
         public void ObservationDefinitionsAndSeveritiesAreDefinedAndListed()
         {
             Type(10, "WEEKLY", DateTime.MinValue);
+            Type(20, "MONTHLY", DateTime.MinValue);
+            WCServiceInspectionTypeObservation leak = New<WCServiceInspectionTypeObservation>();
+            leak.InspectionType = Stored(20);
+            leak.ObservationCode = "LEAK";
+            Assert.True(leak.Add().IsSuccess);
             WCServiceInspectionTypeObservationCollection observations = New<WCServiceInspectionTypeObservationCollection>();
             Assert.True(observations.GetObservationsByInspKey(10, out _).IsNoDataFound);
             WCServiceInspectionTypeObservation crack = New<WCServiceInspectionTypeObservation>();
             crack.InspectionType = Stored(10);
             crack.ObservationCode = "CRK";
             Assert.True(crack.Add().IsSuccess);
-            crack.ObservationDescription = "Crack";
+            crack.ObservationCode = "CRACK";
             Assert.True(crack.Update().IsSuccess);
             Assert.True(observations.GetObservationsByInspKey(10, out Hashtable codes).IsSuccess);
-            Assert.Equal("CRK", codes[crack.ObservationDefinitionKey]);
+            Assert.Equal("CRACK", Assert.Single(codes.Values.Cast<object>()));
 
             DBOperativeCollection where = new DBOperativeCollection();
             where.Add(new IDOperativeByCommonID("AssetManagement.SolidWaste", "WCServiceInspectionTypeObSeverity.ObservationDefinitionKey", crack.ObservationDefinitionKey));
@@ -188,11 +201,11 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
                 Assert.True(degree.Add().IsSuccess);
                 return degree;
             }).ToArray();
-            degrees[1].SeverityDescription = "High";
+            degrees[1].ObservationSeverity = "SEVERE";
             Assert.True(degrees[1].Update().IsSuccess);
             Assert.True(degrees[0].Delete().IsSuccess);
             Assert.True(severities.GetObservationDegreesByObsKey(where, out Hashtable found).IsSuccess);
-            Assert.Equal("HIGH", Assert.Single(found.Values.Cast<object>()));
+            Assert.Equal("SEVERE", Assert.Single(found.Values.Cast<object>()));
             Assert.True(crack.Delete().IsSuccess);
             Assert.True(observations.GetObservationsByInspKey(10, out _).IsNoDataFound);
         }

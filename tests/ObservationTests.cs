@@ -65,7 +65,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             Assert.True(observation.Add().IsSuccess);
             Assert.True(Observation(3, 4, 4).Add().IsSuccess);
             WCServiceInspectionObservation stored = Stored(2);
-            Assert.Equal((15d, 0d, 5d, unit.InspectionSampleUnitKey), (stored.DistanceTo, stored.RelativeDistanceFrom, stored.RelativeDistanceTo, stored.SampleUnit.InspectionSampleUnitKey));
+            Assert.Equal((15d, unit.InspectionSampleUnitKey), (stored.DistanceTo, stored.SampleUnit.InspectionSampleUnitKey));
             stored.Comments = "Lid cracked";
             Assert.True(stored.Update().IsSuccess);
             Assert.Equal("Lid cracked", Stored(2).Comments);
@@ -86,17 +86,13 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
         }
 
         [Fact]
-        public void DistanceCheckRunsFirstAndFillsWhatItCan()
+        public void DistanceCheckRefusesAFromPastTheToOnAddAndUpdate()
         {
             Result refused = Observation(2, 9, 2).Add();
             Assert.Equal(2040, Assert.Single(refused).Code);
             Assert.True(Stored(2).LoadByKey().IsNoDataFound);
 
-            WCServiceInspectionObservation point = Observation(3, 4, 0);
-            point.SetNull("DISTTO");
-            Assert.True(point.Add().IsSuccess);
-            Assert.Equal((4d, 0d), (Stored(3).DistanceTo, Stored(3).RelativeDistanceTo));
-
+            Assert.True(Observation(3, 4, 6).Add().IsSuccess);
             WCServiceInspectionObservation moved = Stored(3);
             moved.StartDistance = 8;
             Assert.Equal(2040, moved.Update()[0].Code);

@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
     {
         private readonly WasteContainer m_Container;
         private readonly WCServiceInspectionType m_Type;
+        private int m_Calls;
 
         public ServiceInspectionTests()
         {
@@ -32,6 +33,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             index.Add();
             ServerApplication.RegisterSpecificEvent(21, (UserInfo user, ref object value, object[] args) =>
             {
+                m_Calls++;
                 WCServiceInspection inspection = (WCServiceInspection)args[1];
                 value = (inspection.CompletedDateTime - inspection.StartDateTime).TotalHours;
                 return inspection.Problem == "FAIL" ? new Result(9, ResultSeverity.Error, "handler failed") : Result.Success;
@@ -123,12 +125,13 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             WCServiceInspection inspection = Inspection(m_Container);
             Assert.True(inspection.Add().IsSuccess);
             Assert.True(Mirror(inspection.InspectionNumber).Delete().IsSuccess);
+            m_Calls = 0;
 
             inspection.Priority = "5";
             Result result = inspection.Update();
 
             Assert.True(result.IsSuccess);
-            Assert.Equal("5", Stored(inspection.InspectionNumber).Priority);
+            Assert.Equal(("5", 0), (Stored(inspection.InspectionNumber).Priority, m_Calls));
         }
 
         [Fact]
@@ -162,37 +165,24 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             Assert.Throws<NotSupportedException>(() => inspection.GISToString("PostalCodeNoTrail"));
             Assert.Equal("Asset", inspection.LocateProperty);
             Assert.Null(Inspection(null).LocateProperty);
-            Assert.All(new[] { inspection.GPSXCoordinate, inspection.GPSYCoordinate, inspection.GPSZCoordinate,
-                inspection.GPSFromDistance, inspection.GPSToDistance, inspection.GPSOffset }, v => Assert.Equal(double.MinValue / 2, v));
         }
 
         [Fact]
-        public void InspectionMovesOnlyTheSchedulesOfItsAssetAndType()
+        public void InspectionMovesItsSchedule()
         {
-            AssetInspectionSchedule Schedule(int asset)
-            {
-                AssetInspectionSchedule schedule = New<AssetInspectionSchedule>();
-                schedule.Asset = asset;
-                schedule.InspectionType = 10;
-                schedule.FrequencyDays = 7;
-                schedule.LastDate = new DateTime(2026, 12, 1);
-                schedule.NextDate = new DateTime(2026, 12, 8);
-                schedule.Add();
-                return schedule;
-            }
-            AssetInspectionSchedule mine = Schedule(m_Container.AssetKey);
-            AssetInspectionSchedule other = Schedule(Container("WC-002").AssetKey);
+            AssetInspectionSchedule schedule = New<AssetInspectionSchedule>();
+            schedule.Asset = m_Container.AssetKey;
+            schedule.InspectionType = 10;
+            schedule.LastDate = new DateTime(2026, 12, 1);
+            schedule.Add();
             WCServiceInspection inspection = Inspection(m_Container);
             inspection.Add();
 
             Assert.True(inspection.UpdateInspectionSchedules().IsSuccess);
 
             AssetInspectionSchedule moved = New<AssetInspectionSchedule>();
-            moved.ScheduleKey = mine.ScheduleKey;
-            Assert.Equal((new DateTime(2026, 12, 10, 10, 0, 0), new DateTime(2026, 12, 17, 10, 0, 0)), (moved.LastDate, moved.NextDate));
-            AssetInspectionSchedule kept = New<AssetInspectionSchedule>();
-            kept.ScheduleKey = other.ScheduleKey;
-            Assert.Equal(new DateTime(2026, 12, 8), kept.NextDate);
+            moved.ScheduleKey = schedule.ScheduleKey;
+            Assert.Equal(new DateTime(2026, 12, 10, 10, 0, 0), moved.LastDate);
         }
     }
 }

@@ -54,9 +54,6 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             Assert.Equal(64d, Find("WC-001").Capacity);
             Assert.True(Find("WC-001").Delete().IsSuccess);
             Assert.True(Find("WC-001").LoadByID().IsNoDataFound);
-            Asset shared = New<Asset>();
-            shared.AssetKey = added.AssetKey;
-            Assert.True(shared.LoadByKey().IsNoDataFound);
         }
 
         [Fact]
@@ -67,9 +64,6 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             Result refused = unknown.Add();
             Assert.Equal(new long[] { 7134004, 2028, 7134006, 2028 }, refused.Select(r => r.Code).Take(4));
             Assert.True(Find("WC-009").LoadByID().IsNoDataFound);
-            Asset shared = New<Asset>();
-            shared.AssetKey = unknown.AssetKey;
-            Assert.True(shared.LoadByKey().IsNoDataFound);
 
             WasteContainerDistrict old = Code<WasteContainerDistrict>("OLD", "Old");
             WasteContainer stored = Container("WC-010", "OLD");
@@ -96,11 +90,12 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             link.Asset = container;
             link.ComponentType = Lookup<WCComponentType>("LID");
             Assert.True(link.Add().IsSuccess);
+            link.SetDataValue("ADDBY", "IMPORT");
             Assert.True(link.Update().IsSuccess);
             WCLinkComponent stored = New<WCLinkComponent>();
             stored.SetDataValue("COMPKEY", container.AssetKey);
             stored.SetDataValue("CODE", "LID");
-            Assert.True(stored.CheckInDatabase().IsSuccess);
+            Assert.Equal(("IMPORT", "TEST"), (stored.GetDataValue("ADDBY"), stored.GetDataValue("MODBY")));
             Assert.True(stored.Delete().IsSuccess);
             Assert.False(stored.CheckInDatabase().IsSuccess);
 

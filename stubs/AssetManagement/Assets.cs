@@ -31,12 +31,12 @@ namespace Welririx.AssetManagement
     public interface IAssetHasSite { }
     public interface IAssetHasMainLine { }
 
-    /// <summary>The shared row of every asset: its key, asset type and unit id.</summary>
+    /// <summary>The shared row of every asset: its key and asset type.</summary>
     [Serializable]
     public class Asset : RecordComponent, IAsset
     {
         private static readonly SchemaTable s_Schema = Table("AssetManagement", "Asset", "COMP", TableType.AutoIncrement,
-            "*COMPKEY:I:AssetKey", "COMPTYPE:I:AssetType", "UNITID:V:UnitID");
+            "*COMPKEY:I:AssetKey", "COMPTYPE:I:AssetType");
 
         public Asset() : base(s_Schema)
         {
@@ -49,12 +49,6 @@ namespace Welririx.AssetManagement
         }
 
         public IAssetType AssetType => Lookup<IAssetType>("Welririx.AssetManagement.AssetTypeDefinition", "AssetType", "COMPTYPE");
-
-        public string UnitId
-        {
-            get { return Get<string>("UNITID"); }
-            set { Set("UNITID", value); }
-        }
     }
 
     /// <summary>An asset type: its number and description.</summary>
@@ -121,27 +115,13 @@ namespace Welririx.AssetManagement
             }
         }
 
-        private void CopyUnitId()
-        {
-            if (IDColumns.Count > 0) Row.UnitId = (string)Value(IDColumns[0].Column) ?? NullDefault.StringDefault;
-        }
-
         /// <summary>Adds the COMP row, which gives the asset its key, then the asset's own row.</summary>
         protected override Result AddInternal()
         {
-            CopyUnitId();
             Result result = Row.Add();
             if (!result.IsSuccess) return result;
             AssetKey = Row.AssetKey;
             return base.AddInternal();
-        }
-
-        protected override Result UpdateInternal()
-        {
-            Result result = base.UpdateInternal();
-            if (!result.IsSuccess || result.IsNoDataFound) return result;
-            CopyUnitId();
-            return Row.Update();
         }
 
         protected override Result DeleteInternal()

@@ -38,15 +38,6 @@ namespace Welririx.Core.Business
             }
         }
 
-        public IComponent this[int index]
-        {
-            get
-            {
-                LoadOnUse();
-                return m_Items[index];
-            }
-        }
-
         public IEnumerator GetEnumerator()
         {
             LoadOnUse();

@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Serialization;
 using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
@@ -23,10 +22,6 @@ namespace Welririx.Core.Business
             foreach (string key in schema.PrimaryKeyColl)
                 KeyColumns.Add(new DBRef(schema.Name, key));
             m_Data = new RecordData(schema);
-        }
-
-        protected RecordComponent(SchemaTable schema, SerializationInfo info, StreamingContext context) : this(schema)
-        {
         }
 
         /// <summary>

@@ -170,16 +170,13 @@ foreach (string severity in new[] { "LOW", "HIGH" })
 WCServiceInspectionTypeCollection types = New<WCServiceInspectionTypeCollection>();
 Show("GetServiceInspTypes()", types.GetServiceInspTypes());
 Console.WriteLine("  " + string.Join(", ", types.Cast<WCServiceInspectionType>().Select(t => $"{t.InspectionTypeKey} {t.InspectionType} obs {(char)t.ObservationSetting} components {t.UsesComponents}")));
-foreach (bool excludeExpired in new[] { true, false })
-{
-    Show($"GetServiceInspTypes({excludeExpired})", types.GetServiceInspTypes(excludeExpired, out System.Collections.Hashtable found));
-    Console.WriteLine("  " + string.Join(", ", found.Keys.Cast<object>().OrderBy(k => k).Select(k => $"{k}: {found[k]}")));
-}
 void List(string what, Result result, System.Collections.Hashtable found)
 {
     Show(what, result);
     Console.WriteLine("  " + string.Join(", ", found.Keys.Cast<object>().OrderBy(k => k).Select(k => $"{k}: {found[k]}")));
 }
+foreach (bool excludeExpired in new[] { true, false })
+    List($"GetServiceInspTypes({excludeExpired})", types.GetServiceInspTypes(excludeExpired, out System.Collections.Hashtable found), found);
 WCServiceInspectionTypeIndexCollection typeIndexes = New<WCServiceInspectionTypeIndexCollection>();
 List("GetIndexByInspKey(10)", typeIndexes.GetIndexByInspKey(10, out System.Collections.Hashtable indexes), indexes);
 WCServiceInspectionTypeObservationCollection observations = New<WCServiceInspectionTypeObservationCollection>();

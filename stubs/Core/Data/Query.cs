@@ -117,7 +117,7 @@ namespace Welririx.Core.Data
             if (!schema.Tables.Contains(table)) schema.Tables.Add(table);
             foreach (string part in path)
             {
-                SchemaColumn column = table.Columns.Values.FirstOrDefault(c => string.Equals(c.CommonID, part, StringComparison.OrdinalIgnoreCase));
+                SchemaColumn column = table.ColumnByCommonID(part);
                 if (column == null) return NotFound(table.ProductFamily, table.CommonID + "." + part);
                 if (string.IsNullOrEmpty(column.FKeyAsCommonID)) break;
                 table = FindQualified(column.FKeyAsCommonID);
@@ -254,7 +254,7 @@ namespace Welririx.Core.Data
                 string route = "";
                 for (int i = 1; i < parts.Length; i++)
                 {
-                    SchemaColumn column = table.Columns.Values.FirstOrDefault(c => string.Equals(c.CommonID, parts[i], StringComparison.OrdinalIgnoreCase))
+                    SchemaColumn column = table.ColumnByCommonID(parts[i])
                         ?? throw new ArgumentException("No column " + parts[i] + " in " + table.CommonID);
                     if (i == parts.Length - 1) return (alias, column);
                     SchemaTable target = m_Schema.Tables.FirstOrDefault(t => string.Equals(t.ProductFamily + "." + t.CommonID, column.FKeyAsCommonID, StringComparison.OrdinalIgnoreCase))

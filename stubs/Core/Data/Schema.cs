@@ -2,6 +2,7 @@
 // component hands to the data layer, and its foreign-key relations.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Welririx.Core.Data
 {
@@ -20,6 +21,10 @@ namespace Welririx.Core.Data
 
         public List<string> PrimaryKeyColl { get; } = new List<string>();
         public List<string> UniqueConstraintColl { get; } = new List<string>();
+
+        /// <summary>The column with that CommonID, or null.</summary>
+        internal SchemaColumn ColumnByCommonID(string commonId) =>
+            Columns.Values.FirstOrDefault(c => string.Equals(c.CommonID, commonId, StringComparison.OrdinalIgnoreCase));
     }
 
     public class SchemaColumn

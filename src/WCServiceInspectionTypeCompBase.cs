@@ -158,8 +158,8 @@ namespace Welririx.AssetManagement.SolidWaste
 				Result oResult = null;
 				IComponent oChild = null;
 
-				// An unset key is replaced with 1 and marked not-null before the lookup, mirroring
-				// the single-space rule for COMPTYPE.
+				// An unset key is replaced with 1, the key of WCSERVICEINSPTYPE's null record, and
+				// marked not-null before the lookup, mirroring the single-space rule for COMPTYPE.
 				if( _wCServiceInspectionTypeCompBaseData.INSPTYPEKEY == NullDefault.IntDefault )
 				{
 					_wCServiceInspectionTypeCompBaseData.INSPTYPEKEY = 1;
@@ -200,8 +200,8 @@ namespace Welririx.AssetManagement.SolidWaste
 					blnNotifyParent = true; ;
 				}
 
-				// A null value or a key of 0 clears the link and leaves INSPTYPEKEY at 1, not at
-				// the null default.
+				// A null value or a key of 0 clears the link and leaves INSPTYPEKEY at 1, the null
+				// record's key, not at the null default, since INSPTYPEKEY is part of the key.
 				if( value == null || ((IWCServiceInspectionTypeBase)value).InspectionTypeKey == 0 )
 				{
 					RemoveChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspectionType");

@@ -71,12 +71,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _wCIndexHistoryBaseData.COMPKEY != ((IAssetBase)value).AssetKey))
+                if ((value == null && _wCIndexHistoryBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _wCIndexHistoryBaseData.COMPKEY != value.AssetKey))
                 {
                     _wCIndexHistoryBaseData.SetDirty("COMPKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IAssetBase)value).AssetKey == 0)
+                if (value == null || value.AssetKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                     _wCIndexHistoryBaseData.COMPKEY = 1;
@@ -84,7 +84,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.AssetManagement.Asset", "Asset", value);
-                    _wCIndexHistoryBaseData.COMPKEY = ((IAssetBase)value).AssetKey;
+                    _wCIndexHistoryBaseData.COMPKEY = value.AssetKey;
                 }
                 _wCIndexHistoryBaseData.SetNotNull("COMPKEY");
                 if (bChanged)
@@ -128,12 +128,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _wCIndexHistoryBaseData.HISTKEY != ((IWorkOrderBase)value).WorkOrderNumber))
+                if ((value == null && _wCIndexHistoryBaseData.HISTKEY != NullDefault.IntDefault) || (value != null && _wCIndexHistoryBaseData.HISTKEY != value.WorkOrderNumber))
                 {
                     _wCIndexHistoryBaseData.SetDirty("HISTKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IWorkOrderBase)value).WorkOrderNumber == 0)
+                if (value == null || value.WorkOrderNumber == 0)
                 {
                     RemoveChild("Welririx.WorkManagement.WorkOrder", "WorkOrder");
                     _wCIndexHistoryBaseData.HISTKEY = 1;
@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", value);
-                    _wCIndexHistoryBaseData.HISTKEY = ((IWorkOrderBase)value).WorkOrderNumber;
+                    _wCIndexHistoryBaseData.HISTKEY = value.WorkOrderNumber;
                 }
                 _wCIndexHistoryBaseData.SetNotNull("HISTKEY");
                 if (bChanged)
@@ -185,12 +185,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _wCIndexHistoryBaseData.INDEXKEY != ((IAssetInspectionIndexBase)value).InspectionIndexKey))
+                if ((value == null && _wCIndexHistoryBaseData.INDEXKEY != NullDefault.IntDefault) || (value != null && _wCIndexHistoryBaseData.INDEXKEY != value.InspectionIndexKey))
                 {
                     _wCIndexHistoryBaseData.SetDirty("INDEXKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IAssetInspectionIndexBase)value).InspectionIndexKey == 0)
+                if (value == null || value.InspectionIndexKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.AssetInspectionIndex", "Index");
                     _wCIndexHistoryBaseData.INDEXKEY = 1;
@@ -198,7 +198,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", value);
-                    _wCIndexHistoryBaseData.INDEXKEY = ((IAssetInspectionIndexBase)value).InspectionIndexKey;
+                    _wCIndexHistoryBaseData.INDEXKEY = value.InspectionIndexKey;
                 }
                 _wCIndexHistoryBaseData.SetNotNull("INDEXKEY");
                 if (bChanged)
@@ -342,12 +342,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCIndexHistoryBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _wCIndexHistoryBaseData.INSPKEY != ((IWCServiceInspectionBase)value).InspectionNumber))
+                if ((value == null && _wCIndexHistoryBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _wCIndexHistoryBaseData.INSPKEY != value.InspectionNumber))
                 {
                     _wCIndexHistoryBaseData.SetDirty("INSPKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IWCServiceInspectionBase)value).InspectionNumber == 0)
+                if (value == null || value.InspectionNumber == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.SolidWaste.WCServiceInspection", "Inspection");
                     _wCIndexHistoryBaseData.INSPKEY = 1;
@@ -355,7 +355,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspection", "Inspection", value);
-                    _wCIndexHistoryBaseData.INSPKEY = ((IWCServiceInspectionBase)value).InspectionNumber;
+                    _wCIndexHistoryBaseData.INSPKEY = value.InspectionNumber;
                 }
                 _wCIndexHistoryBaseData.SetNotNull("INSPKEY");
                 if (bChanged)

@@ -37,7 +37,7 @@ namespace Welririx.AssetManagement.SolidWaste
         // Used when the user has no stored preference.
         string units = "Feet";
         // Read on every get, so a changed preference shows up at once.
-        object userPreferenceUnits = ((ObjectPreferences)UserInfo.Preferences).Get("Welririx8", "ShortUnitPreferences");
+        object userPreferenceUnits = UserInfo.Preferences.Get("Welririx8", "ShortUnitPreferences");
         if (userPreferenceUnits != null)
         {
           units = userPreferenceUnits.ToString();

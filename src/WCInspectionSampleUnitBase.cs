@@ -110,12 +110,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _wCInspectionSampleUnitBaseData.INSPKEY != ((IWCServiceInspectionBase)value).InspectionNumber))
+                if ((value == null && _wCInspectionSampleUnitBaseData.INSPKEY != NullDefault.IntDefault) || (value != null && _wCInspectionSampleUnitBaseData.INSPKEY != value.InspectionNumber))
                 {
                     _wCInspectionSampleUnitBaseData.SetDirty("INSPKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IWCServiceInspectionBase)value).InspectionNumber == 0)
+                if (value == null || value.InspectionNumber == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.SolidWaste.WCServiceInspection", "InspectionKey");
                     _wCInspectionSampleUnitBaseData.INSPKEY = 1;
@@ -123,7 +123,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspection", "InspectionKey", value);
-                    _wCInspectionSampleUnitBaseData.INSPKEY = ((IWCServiceInspectionBase)value).InspectionNumber;
+                    _wCInspectionSampleUnitBaseData.INSPKEY = value.InspectionNumber;
                 }
                 _wCInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
                 if (bChanged)

@@ -72,12 +72,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCServiceInspectionBaseData.ASSIGNEDTO != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.ASSIGNEDTO != ((IEmployee)value).EmployeeID))
+                if ((value == null && _wCServiceInspectionBaseData.ASSIGNEDTO != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.ASSIGNEDTO != value.EmployeeID))
                 {
                     _wCServiceInspectionBaseData.SetDirty("ASSIGNEDTO");
                     bChanged = true;
                 }
-                if (value == null || ((IEmployee)value).EmployeeID == 0)
+                if (value == null || value.EmployeeID == 0)
                 {
                     RemoveChild("Welririx.Resources.Employee", "AssignedTo");
                     _wCServiceInspectionBaseData.ASSIGNEDTO = 1;
@@ -85,7 +85,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "AssignedTo", value);
-                    _wCServiceInspectionBaseData.ASSIGNEDTO = ((IEmployee)value).EmployeeID;
+                    _wCServiceInspectionBaseData.ASSIGNEDTO = value.EmployeeID;
                 }
                 _wCServiceInspectionBaseData.SetNotNull("ASSIGNEDTO");
                 if (bChanged)
@@ -129,12 +129,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCServiceInspectionBaseData.BUDGETNUMKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.BUDGETNUMKEY != ((IBudgetNumber)value).BudgetNumberKey))
+                if ((value == null && _wCServiceInspectionBaseData.BUDGETNUMKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.BUDGETNUMKEY != value.BudgetNumberKey))
                 {
                     _wCServiceInspectionBaseData.SetDirty("BUDGETNUMKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IBudgetNumber)value).BudgetNumberKey == 0)
+                if (value == null || value.BudgetNumberKey == 0)
                 {
                     RemoveChild("Welririx.WorkManagement.BudgetNumber", "BudgetNumber");
                     _wCServiceInspectionBaseData.BUDGETNUMKEY = 1;
@@ -142,7 +142,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.WorkManagement.BudgetNumber", "BudgetNumber", value);
-                    _wCServiceInspectionBaseData.BUDGETNUMKEY = ((IBudgetNumber)value).BudgetNumberKey;
+                    _wCServiceInspectionBaseData.BUDGETNUMKEY = value.BudgetNumberKey;
                 }
                 _wCServiceInspectionBaseData.SetNotNull("BUDGETNUMKEY");
                 if (bChanged)
@@ -212,12 +212,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCServiceInspectionBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.COMPKEY != ((IAssetBase)value).AssetKey))
+                if ((value == null && _wCServiceInspectionBaseData.COMPKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.COMPKEY != value.AssetKey))
                 {
                     _wCServiceInspectionBaseData.SetDirty("COMPKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IAssetBase)value).AssetKey == 0)
+                if (value == null || value.AssetKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                     _wCServiceInspectionBaseData.COMPKEY = 1;
@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.AssetManagement.Asset", "Asset", value);
-                    _wCServiceInspectionBaseData.COMPKEY = ((IAssetBase)value).AssetKey;
+                    _wCServiceInspectionBaseData.COMPKEY = value.AssetKey;
                 }
                 _wCServiceInspectionBaseData.SetNotNull("COMPKEY");
                 if (bChanged)
@@ -269,12 +269,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCServiceInspectionBaseData.COMPLETEDBY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.COMPLETEDBY != ((IEmployee)value).EmployeeID))
+                if ((value == null && _wCServiceInspectionBaseData.COMPLETEDBY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.COMPLETEDBY != value.EmployeeID))
                 {
                     _wCServiceInspectionBaseData.SetDirty("COMPLETEDBY");
                     bChanged = true;
                 }
-                if (value == null || ((IEmployee)value).EmployeeID == 0)
+                if (value == null || value.EmployeeID == 0)
                 {
                     RemoveChild("Welririx.Resources.Employee", "CompletedBy");
                     _wCServiceInspectionBaseData.COMPLETEDBY = 1;
@@ -282,7 +282,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "CompletedBy", value);
-                    _wCServiceInspectionBaseData.COMPLETEDBY = ((IEmployee)value).EmployeeID;
+                    _wCServiceInspectionBaseData.COMPLETEDBY = value.EmployeeID;
                 }
                 _wCServiceInspectionBaseData.SetNotNull("COMPLETEDBY");
                 if (bChanged)
@@ -385,12 +385,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCServiceInspectionBaseData.GROUPINSPKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.GROUPINSPKEY != ((IGroupInspection)value).GroupInspectionKey))
+                if ((value == null && _wCServiceInspectionBaseData.GROUPINSPKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.GROUPINSPKEY != value.GroupInspectionKey))
                 {
                     _wCServiceInspectionBaseData.SetDirty("GROUPINSPKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IGroupInspection)value).GroupInspectionKey == 0)
+                if (value == null || value.GroupInspectionKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.GroupInspection", "GroupInspection");
                     _wCServiceInspectionBaseData.GROUPINSPKEY = 1;
@@ -398,7 +398,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", value);
-                    _wCServiceInspectionBaseData.GROUPINSPKEY = ((IGroupInspection)value).GroupInspectionKey;
+                    _wCServiceInspectionBaseData.GROUPINSPKEY = value.GroupInspectionKey;
                 }
                 _wCServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
                 if (bChanged)
@@ -475,12 +475,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCServiceInspectionBaseData.INITIATEDBY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.INITIATEDBY != ((IEmployee)value).EmployeeID))
+                if ((value == null && _wCServiceInspectionBaseData.INITIATEDBY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.INITIATEDBY != value.EmployeeID))
                 {
                     _wCServiceInspectionBaseData.SetDirty("INITIATEDBY");
                     bChanged = true;
                 }
-                if (value == null || ((IEmployee)value).EmployeeID == 0)
+                if (value == null || value.EmployeeID == 0)
                 {
                     RemoveChild("Welririx.Resources.Employee", "InitiatedBy");
                     _wCServiceInspectionBaseData.INITIATEDBY = 1;
@@ -488,7 +488,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "InitiatedBy", value);
-                    _wCServiceInspectionBaseData.INITIATEDBY = ((IEmployee)value).EmployeeID;
+                    _wCServiceInspectionBaseData.INITIATEDBY = value.EmployeeID;
                 }
                 _wCServiceInspectionBaseData.SetNotNull("INITIATEDBY");
                 if (bChanged)
@@ -599,12 +599,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCServiceInspectionBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.INSPTYPEKEY != ((IWCServiceInspectionTypeBase)value).InspectionTypeKey))
+                if ((value == null && _wCServiceInspectionBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionBaseData.INSPTYPEKEY != value.InspectionTypeKey))
                 {
                     _wCServiceInspectionBaseData.SetDirty("INSPTYPEKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IWCServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+                if (value == null || value.InspectionTypeKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspectionType");
                     _wCServiceInspectionBaseData.INSPTYPEKEY = 1;
@@ -612,7 +612,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspectionType", value);
-                    _wCServiceInspectionBaseData.INSPTYPEKEY = ((IWCServiceInspectionTypeBase)value).InspectionTypeKey;
+                    _wCServiceInspectionBaseData.INSPTYPEKEY = value.InspectionTypeKey;
                 }
                 _wCServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
                 if (bChanged)
@@ -826,12 +826,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCServiceInspectionBaseData.RESPONSIBILITY != NullDefault.StringDefault) || (value != null && _wCServiceInspectionBaseData.RESPONSIBILITY != ((IComponentCode)value).Code))
+                if ((value == null && _wCServiceInspectionBaseData.RESPONSIBILITY != NullDefault.StringDefault) || (value != null && _wCServiceInspectionBaseData.RESPONSIBILITY != value.Code))
                 {
                     _wCServiceInspectionBaseData.SetDirty("RESPONSIBILITY");
                     bChanged = true;
                 }
-                if (value == null || ((IComponentCode)value).Code == "")
+                if (value == null || value.Code == "")
                 {
                     RemoveChild("Welririx.AssetManagement.Responsibility", "Responsibility");
                     _wCServiceInspectionBaseData.RESPONSIBILITY = " ";
@@ -839,7 +839,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.AssetManagement.Responsibility", "Responsibility", value);
-                    _wCServiceInspectionBaseData.RESPONSIBILITY = ((IComponentCode)value).Code;
+                    _wCServiceInspectionBaseData.RESPONSIBILITY = value.Code;
                 }
                 _wCServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
                 if (bChanged)

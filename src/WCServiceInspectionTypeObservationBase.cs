@@ -76,12 +76,12 @@ namespace Welririx.AssetManagement.SolidWaste
                     LoadByKey();
                 }
                 bool bChanged = false;
-                if ((value == null && _wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY != ((IWCServiceInspectionTypeBase)value).InspectionTypeKey))
+                if ((value == null && _wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY != NullDefault.IntDefault) || (value != null && _wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY != value.InspectionTypeKey))
                 {
                     _wCServiceInspectionTypeObservationBaseData.SetDirty("INSPTYPEKEY");
                     bChanged = true;
                 }
-                if (value == null || ((IWCServiceInspectionTypeBase)value).InspectionTypeKey == 0)
+                if (value == null || value.InspectionTypeKey == 0)
                 {
                     RemoveChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspectionType");
                     _wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 else
                 {
                     SetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspectionType", value);
-                    _wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY = ((IWCServiceInspectionTypeBase)value).InspectionTypeKey;
+                    _wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY = value.InspectionTypeKey;
                 }
                 _wCServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
                 if (bChanged)

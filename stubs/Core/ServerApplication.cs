@@ -39,7 +39,7 @@ namespace Welririx.Core
             Component component = (Component)Activator.CreateInstance(type);
             component.UserInfo = userInfo;
             component.Parent = parent as Component;
-            return (IComponent)component;
+            return component;
         }
 
         private static Type FindType(string moniker)

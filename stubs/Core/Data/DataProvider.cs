@@ -97,7 +97,7 @@ namespace Welririx.Core.Data
         }
 
         /// <summary>The key of a table's null record: 1 for a number, a space for a code.</summary>
-        internal static object NullKey(SchemaColumn key) => IsNumeric(key) ? (object)1 : " ";
+        internal static object NullKey(SchemaColumn key) => IsNumeric(key) ? 1 : " ";
 
         /// <summary>The key column of a table that keeps a null record under a single key, or null.</summary>
         internal static SchemaColumn NullRecordKey(SchemaTable schema) =>

@@ -53,7 +53,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCIndexHistoryBaseData.SetNotNull("COMPKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IAssetBase)oChild).AssetKey = _wCIndexHistoryBaseData.COMPKEY;
                 }
@@ -110,7 +110,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCIndexHistoryBaseData.SetNotNull("HISTKEY");
                 }
                 oResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IWorkOrderBase)oChild).WorkOrderNumber = _wCIndexHistoryBaseData.HISTKEY;
                 }
@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCIndexHistoryBaseData.SetNotNull("INDEXKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IAssetInspectionIndexBase)oChild).InspectionIndexKey = _wCIndexHistoryBaseData.INDEXKEY;
                 }
@@ -324,7 +324,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCIndexHistoryBaseData.SetNotNull("INSPKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspection", "Inspection", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IWCServiceInspectionBase)oChild).InspectionNumber = _wCIndexHistoryBaseData.INSPKEY;
                 }
@@ -770,7 +770,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -797,7 +797,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "COMPKEY":
@@ -824,7 +824,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "HISTKEY":
@@ -851,7 +851,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INDEXKEY":
@@ -878,7 +878,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INDEXVAL":
@@ -905,7 +905,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Double", Convert.ToString(value)));
                     }
                     break;
                 case "INDHISTKEY":
@@ -931,7 +931,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPCATEGORY":
@@ -958,7 +958,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "INSPDATE":
@@ -985,7 +985,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "INSPKEY":
@@ -1012,7 +1012,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -1039,7 +1039,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -1066,7 +1066,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -294,7 +294,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                 }
                 else
                 {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                    oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                 }
                 break;
 
@@ -322,7 +322,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                 }
                 else
                 {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                    oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                 }
                 break;
 
@@ -350,7 +350,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                 }
                 else
                 {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                    oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                 }
                 break;
 
@@ -377,7 +377,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                 }
                 else
                 {
-                    oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                    oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                 }
                 break;
 

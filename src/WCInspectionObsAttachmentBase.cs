@@ -52,7 +52,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				}
 				// Attempt to get the child component and save the result
 				result = this.GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref childComponent, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
 				{
 					// Component type is the same, set the key to new parent key
 					((Welririx.Core.Attachments.IAttachment)childComponent).AttachmentKey = _wCInspectionObsAttachmentBaseData.ATTCHMTKEY;
@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				}
 				// Attempt to get the child component and save the result
 				result = this.GetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionObservation", "Observation", ref childComponent, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
 				{
 					// Component type is the same, set the key to new parent key
 					((IWCServiceInspectionObservationBase)childComponent).ObservationKey = _wCInspectionObsAttachmentBaseData.OBSKEY;
@@ -565,7 +565,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						theResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case "ADDDTTM":
@@ -592,7 +592,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						theResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					}
 					break;
 				case "ATTCHMTKEY":
@@ -617,7 +617,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						theResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				case "DEFATTCHMT":
@@ -644,7 +644,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						theResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case "MODBY":
@@ -671,7 +671,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
+						theResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				case "MODDTTM":
@@ -698,7 +698,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
+						theResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", System.Convert.ToString(value) }));
 					}
 					break;
 				case "OBSKEY":
@@ -723,7 +723,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						theResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
+						theResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", System.Convert.ToString(value) }));
 					}
 					break;
 				default:

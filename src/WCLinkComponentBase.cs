@@ -143,7 +143,7 @@ namespace Welririx.AssetManagement.SolidWaste
 
                     oReturnResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oChild, true);
                 
-                if (oReturnResult[0].Code == 30)
+                if (oReturnResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
 				{
 					((IAssetBase)oChild).AssetKey = _wCLinkComponentBaseData.COMPKEY;
 				}
@@ -212,7 +212,7 @@ namespace Welririx.AssetManagement.SolidWaste
 
                     oReturnResult = GetChild("Welririx.AssetManagement.SolidWaste.WCComponentType", "ComponentType", ref oChild, true);
                 
-                if (oReturnResult[0].Code == 30)
+                if (oReturnResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
 				{
 					((IComponentCode)oChild).Code = _wCLinkComponentBaseData.CODE;
 				}
@@ -691,7 +691,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					else 
 					{
 
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 
 
@@ -729,7 +729,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					else 
 					{
 
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 
 
@@ -765,7 +765,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					else 
 					{
 
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 
 
@@ -801,7 +801,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					else 
 					{
 
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 
 
@@ -839,7 +839,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					else 
 					{
 
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 
 
@@ -877,7 +877,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					else 
 					{
 
-						oResult = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 
 

@@ -593,7 +593,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 						else
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("ADDBY");
 					} else {
-						oResult = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "ADDDTTM": 
@@ -610,7 +610,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 						else
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("ADDDTTM");
 					} else {
-						oResult = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				case "ATTCHMTKEY": 
@@ -628,7 +628,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 						else
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 					} else {
-						oResult = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "DEFATTCHMT": 
@@ -645,7 +645,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 						else
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("DEFATTCHMT");
 					} else {
-						oResult = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "INSPKEY": 
@@ -663,7 +663,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 						else
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 					} else {
-						oResult = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODBY": 
@@ -680,7 +680,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 						else
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("MODBY");
 					} else {
-						oResult = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 				case "MODDTTM": 
@@ -697,7 +697,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 						else
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("MODDTTM");
 					} else {
-						oResult = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
 					}
 					break;
 				default:

@@ -190,7 +190,7 @@ namespace Welririx.AssetManagement.SolidWaste
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 					}
 					else
-						factus = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						factus = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 				case "INSPKEY":
@@ -212,7 +212,7 @@ namespace Welririx.AssetManagement.SolidWaste
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 					}
 					else
-						factus = new Result(28011, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						factus = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 

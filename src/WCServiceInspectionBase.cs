@@ -54,7 +54,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionBaseData.SetNotNull("ASSIGNEDTO");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "AssignedTo", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IEmployee)oChild).EmployeeID = _wCServiceInspectionBaseData.ASSIGNEDTO;
                 }
@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionBaseData.SetNotNull("BUDGETNUMKEY");
                 }
                 oResult = GetChild("Welririx.WorkManagement.BudgetNumber", "BudgetNumber", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IBudgetNumber)oChild).BudgetNumberKey = _wCServiceInspectionBaseData.BUDGETNUMKEY;
                 }
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionBaseData.SetNotNull("COMPKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Asset", "Asset", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IAssetBase)oChild).AssetKey = _wCServiceInspectionBaseData.COMPKEY;
                 }
@@ -251,7 +251,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionBaseData.SetNotNull("COMPLETEDBY");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "CompletedBy", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IEmployee)oChild).EmployeeID = _wCServiceInspectionBaseData.COMPLETEDBY;
                 }
@@ -367,7 +367,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionBaseData.SetNotNull("GROUPINSPKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IGroupInspection)oChild).GroupInspectionKey = _wCServiceInspectionBaseData.GROUPINSPKEY;
                 }
@@ -457,7 +457,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionBaseData.SetNotNull("INITIATEDBY");
                 }
                 oResult = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IEmployee)oChild).EmployeeID = _wCServiceInspectionBaseData.INITIATEDBY;
                 }
@@ -581,7 +581,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionBaseData.SetNotNull("INSPTYPEKEY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspectionType", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IWCServiceInspectionTypeBase)oChild).InspectionTypeKey = _wCServiceInspectionBaseData.INSPTYPEKEY;
                 }
@@ -808,7 +808,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionBaseData.SetNotNull("RESPONSIBILITY");
                 }
                 oResult = GetChild("Welririx.AssetManagement.Responsibility", "Responsibility", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IComponentCode)oChild).Code = _wCServiceInspectionBaseData.RESPONSIBILITY;
                 }
@@ -1634,7 +1634,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "ADDDTTM":
@@ -1661,7 +1661,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "ASSIGNEDTO":
@@ -1688,7 +1688,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "BUDGETNUMKEY":
@@ -1715,7 +1715,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "CANCEL":
@@ -1742,7 +1742,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "COMPKEY":
@@ -1769,7 +1769,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "COMPLETEDBY":
@@ -1796,7 +1796,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "COMPLETEDDTTM":
@@ -1823,7 +1823,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "COMPONENTS":
@@ -1850,7 +1850,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "GROUPINSPKEY":
@@ -1877,7 +1877,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INITDTTM":
@@ -1904,7 +1904,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "INITIATEDBY":
@@ -1931,7 +1931,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPKEY":
@@ -1957,7 +1957,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "INSPSOURCE":
@@ -1984,7 +1984,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "INSPTYPEKEY":
@@ -2011,7 +2011,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     }
                     break;
                 case "MODBY":
@@ -2038,7 +2038,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "MODDTTM":
@@ -2065,7 +2065,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "OBSERVATIONSETTING":
@@ -2092,7 +2092,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "PRIORITY":
@@ -2119,7 +2119,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "PROBLEM":
@@ -2146,7 +2146,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "PROJECT":
@@ -2173,7 +2173,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "REFNUM":
@@ -2200,7 +2200,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "RESPONSIBILITY":
@@ -2227,7 +2227,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
                 case "SCHEDDTTM":
@@ -2254,7 +2254,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 case "STARTDTTM":
@@ -2281,7 +2281,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:

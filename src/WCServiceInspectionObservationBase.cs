@@ -1779,7 +1779,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1804,7 +1804,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -1829,7 +1829,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1851,7 +1851,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1876,7 +1876,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1901,7 +1901,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Double",
                                         System.Convert.ToString(value)}));
@@ -1926,7 +1926,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Double",
                                         System.Convert.ToString(value)}));
@@ -1951,7 +1951,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -1976,7 +1976,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -2001,7 +2001,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Double",
                                         System.Convert.ToString(value)}));
@@ -2026,7 +2026,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -2051,7 +2051,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -2076,7 +2076,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -2101,7 +2101,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -2126,7 +2126,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Double",
                                         System.Convert.ToString(value)}));
@@ -2151,7 +2151,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -2176,7 +2176,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Double",
                                         System.Convert.ToString(value)}));
@@ -2201,7 +2201,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -2226,7 +2226,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -2251,7 +2251,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Double",
                                         System.Convert.ToString(value)}));
@@ -2276,7 +2276,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -2301,7 +2301,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Double",
                                         System.Convert.ToString(value)}));
@@ -2326,7 +2326,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Double",
                                         System.Convert.ToString(value)}));
@@ -2351,7 +2351,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -2376,7 +2376,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -2401,7 +2401,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                         }
                     }
                     else {
-                        opResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        opResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));

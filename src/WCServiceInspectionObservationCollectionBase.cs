@@ -486,7 +486,7 @@ namespace Welririx.AssetManagement.SolidWaste
           }
           else
           {
-            rResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+            rResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
           }
           break;
         case "HISTKEY":
@@ -510,7 +510,7 @@ namespace Welririx.AssetManagement.SolidWaste
           }
           else
           {
-            rResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            rResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "INSPKEY":
@@ -534,7 +534,7 @@ namespace Welririx.AssetManagement.SolidWaste
           }
           else
           {
-            rResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            rResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "OBKEY":
@@ -558,7 +558,7 @@ namespace Welririx.AssetManagement.SolidWaste
           }
           else
           {
-            rResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            rResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "OBSEVKEY":
@@ -582,7 +582,7 @@ namespace Welririx.AssetManagement.SolidWaste
           }
           else
           {
-            rResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            rResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "OBSKEY":
@@ -608,7 +608,7 @@ namespace Welririx.AssetManagement.SolidWaste
           }
           else
           {
-            rResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            rResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         case "SAMPLEUNIT":
@@ -632,7 +632,7 @@ namespace Welririx.AssetManagement.SolidWaste
           }
           else
           {
-            rResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+            rResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
           }
           break;
         default:

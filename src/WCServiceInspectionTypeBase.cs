@@ -952,7 +952,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -979,7 +979,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -1006,7 +1006,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1033,7 +1033,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -1066,7 +1066,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1095,7 +1095,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.Int32", Convert.ToString(value)}));
 					}
 					break;
@@ -1122,7 +1122,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1149,7 +1149,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.DateTime", Convert.ToString(value)}));
 					}
 					break;
@@ -1182,7 +1182,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1209,7 +1209,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1235,7 +1235,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1262,7 +1262,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.String", Convert.ToString(value)}));
 					}
 					break;
@@ -1289,7 +1289,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 					}
 					else
 					{
-						oRetVal = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						oRetVal = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[]{ name,"System.String", Convert.ToString(value)}));
 					}
 					break;

@@ -86,7 +86,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				// When GetChild reports code 30, the child's Code is pushed from this record's
 				// COMPTYPE; otherwise a found child is the source and its Code is copied back into
 				// COMPTYPE.
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
 				{
 					((IComponentCode)(IWCComponentType)oChild).Code = _wCServiceInspectionTypeCompBaseData.COMPTYPE;
 				}
@@ -170,7 +170,7 @@ namespace Welririx.AssetManagement.SolidWaste
 
 				// Code 30 pushes this record's INSPTYPEKEY into the child; otherwise a found
 				// child's key overwrites INSPTYPEKEY and raises a change notice.
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
 				{
 					((IWCServiceInspectionTypeBase)(IWCServiceInspectionType)oChild).InspectionTypeKey = _wCServiceInspectionTypeCompBaseData.INSPTYPEKEY;
 				}
@@ -625,7 +625,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -655,7 +655,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -689,7 +689,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -722,7 +722,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -752,7 +752,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -782,7 +782,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}

@@ -279,7 +279,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 				break;
 				case "INSPTYPEKEY":
@@ -305,7 +305,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 				break;
 				default:

@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionTypeDetailBaseData.SetNotNull("INSPTYPEKEY");
                 }
                 oRes = GetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspTypeKey", ref oComp, true);
-                if(oRes[0].Code == 30)
+                if(oRes[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     // We already have the singleton set in our data, let it load itself.
                     ((IWCServiceInspectionType) oComp).InspectionTypeKey = _wCServiceInspectionTypeDetailBaseData.INSPTYPEKEY;
@@ -204,7 +204,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wCServiceInspectionTypeDetailBaseData.SetNotNull("INSPDETAILKEY");
                 }
                 oRes = GetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionDetail", "ServiceInspDetailKey", ref oComp, true);
-                if(oRes[0].Code == 30)
+                if(oRes[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     // We already have the singleton set in our data, let it load itself.
                     ((IWCServiceInspectionDetail) oComp).ServiceInspDetailKey = _wCServiceInspectionTypeDetailBaseData.INSPDETAILKEY;
@@ -285,7 +285,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String",Convert.ToString(value)}));
+                        oRes = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String",Convert.ToString(value)}));
                     }
                     break;
                 //When a value of the underlying we need LoadByKey first.
@@ -313,7 +313,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime",Convert.ToString(value)}));
+                        oRes = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime",Convert.ToString(value)}));
                     }
                     break;
                 case "INSPDETAILKEY":
@@ -339,7 +339,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
+                        oRes = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
                     }
                     break;
                 case "INSPTYPEKEY":
@@ -365,7 +365,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
+                        oRes = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32",Convert.ToString(value)}));
                     }
                     break;
                 //When a value of the underlying we need LoadByKey first.
@@ -393,7 +393,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String",Convert.ToString(value)}));
+                        oRes = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String",Convert.ToString(value)}));
                     }
                     break;
                 //When a value of the underlying we need LoadByKey first.
@@ -421,7 +421,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        oRes = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime",Convert.ToString(value)}));
+                        oRes = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime",Convert.ToString(value)}));
                     }
                     break;
                 default:

@@ -266,7 +266,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 
@@ -294,7 +294,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
+						oResult = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, Welririx.Core.ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32",Convert.ToString(value)));
 					}
 					break;
 

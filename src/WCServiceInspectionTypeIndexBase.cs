@@ -65,7 +65,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 
                 oResult = GetChild("Welririx.AssetManagement.AssetInspectionIndex", "Index", ref oIndex, true);
                 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((Welririx.AssetManagement.IAssetInspectionIndexBase)oIndex).InspectionIndexKey = this._wCServiceInspectionTypeIndexBaseData.INDEXKEY;
                 }
@@ -130,7 +130,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 
                 oResult = GetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspectionType", "InspectionType", ref oInspectionType, true);
                 
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
                 {
                     ((IWCServiceInspectionTypeBase)oInspectionType).InspectionTypeKey = this._wCServiceInspectionTypeIndexBaseData.INSPTYPEKEY;
                 }
@@ -555,7 +555,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        returnValue = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        returnValue = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -584,7 +584,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        returnValue = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        returnValue = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -612,7 +612,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        returnValue = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        returnValue = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -640,7 +640,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        returnValue = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+                        returnValue = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -669,7 +669,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        returnValue = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        returnValue = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
                 }
@@ -698,7 +698,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     }
                     else
                     {
-                        returnValue = new Welririx.Core.Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
+                        returnValue = new Welririx.Core.Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", System.Convert.ToString(value)));
                     }
                     break;
                 }

@@ -261,7 +261,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-							result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+							result = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "INSPTYPEKEY": // 'InspectionType'
@@ -286,7 +286,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-							result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+							result = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				#endregion Attribute Columns

@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[4] {name, "System.String", Convert.ToString(value), "WasteContainerAreaCollectionBase - Code"}));
+						result = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[4] {name, "System.String", Convert.ToString(value), "WasteContainerAreaCollectionBase - Code"}));
 					}
 					break;
 

@@ -65,7 +65,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wasteContainerBaseData.SetNotNull("LOC");
                 }
                 localResult = this.GetChild("Welririx.AssetManagement.SolidWaste.WasteContainerLocation", "Location", ref childComponent, true);
-                if ((localResult[0].Code == 30))
+                if ((localResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT))
                 {
                     ((IWasteContainerLocation)(childComponent)).Code = _wasteContainerBaseData.LOC;
                 }
@@ -168,7 +168,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wasteContainerBaseData.SetNotNull("MFGKEY");
                 }
                 localResult = this.GetChild("Welririx.Resources.Manufacturer", "Manufacturer", ref childComponent, true);
-                if ((localResult[0].Code == 30))
+                if ((localResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT))
                 {
                     ((IManufacturer)(childComponent)).ManufacturerKey = _wasteContainerBaseData.MFGKEY;
                 }
@@ -232,7 +232,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wasteContainerBaseData.SetNotNull("MATL");
                 }
                 localResult = this.GetChild("Welririx.AssetManagement.SolidWaste.WasteContainerMaterial", "Material", ref childComponent, true);
-                if ((localResult[0].Code == 30))
+                if ((localResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT))
                 {
                     ((IWasteContainerMaterial)(childComponent)).Code = _wasteContainerBaseData.MATL;
                 }
@@ -335,7 +335,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wasteContainerBaseData.SetNotNull("OWN");
                 }
                 localResult = this.GetChild("Welririx.AssetManagement.SolidWaste.WasteContainerOwnership", "Ownership", ref childComponent, true);
-                if ((localResult[0].Code == 30))
+                if ((localResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT))
                 {
                     ((IWasteContainerOwnership)(childComponent)).Code = _wasteContainerBaseData.OWN;
                 }
@@ -516,7 +516,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wasteContainerBaseData.SetNotNull("SERVSTAT");
                 }
                 localResult = this.GetChild("Welririx.AssetManagement.SolidWaste.WasteContainerServiceStatus", "ServiceStatus", ref childComponent, true);
-                if ((localResult[0].Code == 30))
+                if ((localResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT))
                 {
                     ((IWasteContainerServiceStatus)(childComponent)).Code = _wasteContainerBaseData.SERVSTAT;
                 }
@@ -619,7 +619,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wasteContainerBaseData.SetNotNull("SUBAREA");
                 }
                 localResult = this.GetChild("Welririx.AssetManagement.SolidWaste.WasteContainerSubArea", "SubArea", ref childComponent, true);
-                if ((localResult[0].Code == 30))
+                if ((localResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT))
                 {
                     ((IWasteContainerSubArea)(childComponent)).Code = _wasteContainerBaseData.SUBAREA;
                 }
@@ -683,7 +683,7 @@ namespace Welririx.AssetManagement.SolidWaste
                     _wasteContainerBaseData.SetNotNull("UNITTYPE");
                 }
                 localResult = this.GetChild("Welririx.AssetManagement.SolidWaste.WasteContainerType", "UnitType", ref childComponent, true);
-                if ((localResult[0].Code == 30))
+                if ((localResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT))
                 {
                     ((IWasteContainerType)(childComponent)).Code = _wasteContainerBaseData.UNITTYPE;
                 }

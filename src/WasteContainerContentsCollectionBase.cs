@@ -154,7 +154,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						retVal = new Welririx.Core.Result( 28011, ResultSeverity.Severe, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
+						retVal = new Welririx.Core.Result( ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
 					}
 
 					break;

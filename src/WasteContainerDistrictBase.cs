@@ -359,7 +359,7 @@ namespace Welririx.AssetManagement.SolidWaste
                         }
                         else
                         {
-                            oRslt = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oRslt = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     case "ADDDTTM":
@@ -386,7 +386,7 @@ namespace Welririx.AssetManagement.SolidWaste
                         }
                         else
                         {
-                            oRslt = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oRslt = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     case "CODE":
@@ -412,7 +412,7 @@ namespace Welririx.AssetManagement.SolidWaste
                         }
                         else
                         {
-                            oRslt = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oRslt = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     case "DESCRIPT":
@@ -439,7 +439,7 @@ namespace Welririx.AssetManagement.SolidWaste
                         }
                         else
                         {
-                            oRslt = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oRslt = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     case "EFFDATE":
@@ -466,7 +466,7 @@ namespace Welririx.AssetManagement.SolidWaste
                         }
                         else
                         {
-                            oRslt = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oRslt = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     case "EXPDATE":
@@ -493,7 +493,7 @@ namespace Welririx.AssetManagement.SolidWaste
                         }
                         else
                         {
-                            oRslt = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oRslt = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     case "MODBY":
@@ -520,7 +520,7 @@ namespace Welririx.AssetManagement.SolidWaste
                         }
                         else
                         {
-                            oRslt = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                            oRslt = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                         }
                         break;
                     case "MODDTTM":
@@ -547,7 +547,7 @@ namespace Welririx.AssetManagement.SolidWaste
                         }
                         else
                         {
-                            oRslt = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                            oRslt = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                         }
                         break;
                     default:

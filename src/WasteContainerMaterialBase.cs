@@ -416,7 +416,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
+						result = new Result( ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
 					}
 					break;
 				case "ADDDTTM":
@@ -446,7 +446,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value ) ) );
+						result = new Result( ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value ) ) );
 					}
 					break;
 				case "CODE":
@@ -479,7 +479,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
+						result = new Result( ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
 					}
 					break;
 				case "DESCRIPT":
@@ -509,7 +509,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
+						result = new Result( ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
 					}
 					break;
 				case "EFFDATE":
@@ -539,7 +539,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value ) ) );
+						result = new Result( ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value ) ) );
 					}
 					break;
 				case "EXPDATE":
@@ -569,7 +569,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value ) ) );
+						result = new Result( ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value ) ) );
 					}
 					break;
 				case "MODBY":
@@ -599,7 +599,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
+						result = new Result( ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.String", Convert.ToString( value ) ) );
 					}
 					break;
 				case "MODDTTM":
@@ -629,7 +629,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result( 28011, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value ) ) );
+						result = new Result( ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString( "Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString( value ) ) );
 					}
 					break;
 				default:

@@ -189,7 +189,7 @@ namespace Welririx.AssetManagement.SolidWaste
 						}
 					}
 					else
-						result = new Result(28011, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name,  "System.String", Convert.ToString(value)));
+						result = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Fatal, LoadLocalString("Component_ErrorInvalidValue", name,  "System.String", Convert.ToString(value)));
 					break;
 				default:
 					result = base.SetDataValue(name, value); 

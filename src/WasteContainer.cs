@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				// first result code is LoadComponentSuccessful, so another code returns the child
 				// without resetting its key.
 				if(r[0].Code == ResultCode.LoadComponentSuccessful)
-					((Welririx.AssetManagement.SolidWaste.WCServiceInspectionCollectionBase)(Welririx.AssetManagement.SolidWaste.IWCServiceInspectionCollection)comp).Asset = ((int)this.GetDataValue("COMPKEY"));
+					((Welririx.AssetManagement.SolidWaste.WCServiceInspectionCollectionBase)comp).Asset = ((int)this.GetDataValue("COMPKEY"));
 
 				
 				return (Welririx.AssetManagement.SolidWaste.IWCServiceInspectionCollection)comp;

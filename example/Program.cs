@@ -362,7 +362,7 @@ WCIndexHistory History(int indexKey)
     Show($"WCIndexHistory.Add index {indexKey}", history.Add());
     return history;
 }
-WCIndexHistory fullness = History(2);
+History(2);
 WCIndexHistory damage = History(3);
 WCIndexHistory gauge = History(broken.InspectionIndexKey);
 Show("WCIndexHistory.Update index 3 (handler 8)", damage.Update());

@@ -60,7 +60,6 @@ namespace Welririx.AssetManagement.SolidWaste {
         protected override Result CheckAllRequired()
         {
             Result result = Result.Success;
-            Result tempResult = Result.Success;
             result = base.CheckAllRequired();
             return (result);
         }
@@ -68,7 +67,6 @@ namespace Welririx.AssetManagement.SolidWaste {
         protected override Result CheckChildrenInDatabase()
         {
             Result result = Result.Success;
-            Result tempResult = Result.Success;
             result = base.CheckChildrenInDatabase();
             return (result);
         }

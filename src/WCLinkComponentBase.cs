@@ -303,7 +303,6 @@ namespace Welririx.AssetManagement.SolidWaste
 		protected override Result CheckAllRequired()
 		{
 			Result oResult = Result.Success;
-			Result oResultFromReturn = Result.Success;
 
 			oResult = base.CheckAllRequired();
 

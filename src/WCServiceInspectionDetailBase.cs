@@ -188,7 +188,6 @@ namespace Welririx.AssetManagement.SolidWaste
         protected override Result CheckChildrenInDatabase()
         {
             Result oResult = Result.Success;
-            Result oChildResult = Result.Success;
             oResult = base.CheckChildrenInDatabase();
             return oResult;
         }

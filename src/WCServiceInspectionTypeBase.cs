@@ -569,7 +569,6 @@ namespace Welririx.AssetManagement.SolidWaste {
 
     protected override Welririx.Core.Result CheckAllRequired()
     {
-      Welririx.Core.Result oResult = Welririx.Core.Result.Success;
       Welririx.Core.Result oRetVal = Welririx.Core.Result.Success;
       oRetVal = base.CheckAllRequired();
       if (IsNull("INSPTYPE"))

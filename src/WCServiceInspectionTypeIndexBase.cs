@@ -215,7 +215,6 @@ namespace Welririx.AssetManagement.SolidWaste
         protected override Welririx.Core.Result CheckAllRequired()
         {
             Welririx.Core.Result oResult = Welririx.Core.Result.Success;
-            Core.Result oChildResult = Core.Result.Success;
             
             oResult = base.CheckAllRequired();
             return oResult;

@@ -919,7 +919,6 @@ namespace Welririx.AssetManagement.SolidWaste
         protected override Result CheckAllRequired()
         {
             Result localResult = Result.Success;
-            Result returnResult = Result.Success;
             localResult = base.CheckAllRequired();
             return localResult;
         }

@@ -80,7 +80,6 @@ namespace Welririx.AssetManagement.SolidWaste {
         /// <returns>Result</returns>
         protected override Welririx.Core.Result CheckAllRequired() {
             Result oResult = Result.Success;
-            Result oSuccess = Result.Success;
                 
             oResult = base.CheckAllRequired();
             return oResult;
@@ -92,7 +91,6 @@ namespace Welririx.AssetManagement.SolidWaste {
         /// <returns>Result</returns>
         protected override Welririx.Core.Result CheckChildrenInDatabase() {
             Result oResult = Result.Success;
-            Result oSuccess = Result.Success;
 
             oResult = base.CheckChildrenInDatabase();
             return oResult;

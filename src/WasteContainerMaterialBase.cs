@@ -269,7 +269,6 @@ namespace Welririx.AssetManagement.SolidWaste
 		protected override Result CheckAllRequired()
 		{
 			Result result = Result.Success;
-			Result tableResult = Result.Success;
 
 			result = base.CheckAllRequired();
 
@@ -282,7 +281,6 @@ namespace Welririx.AssetManagement.SolidWaste
 		protected override Result CheckChildrenInDatabase()
 		{
 			Result result = Result.Success;
-			Result tableResult = Result.Success;
 
 			result = base.CheckChildrenInDatabase();
 

@@ -223,16 +223,16 @@ namespace Welririx.AssetManagement.SolidWaste
 			get { return _solidWateUnitOfMeasureData.CODE; }
 			set
 			{
-				bool dataDirty = false;
-				bool notify = false;
+				bool notifyParent = false;
+				bool notifyPropertyChanged = false;
 			
         		if(_solidWateUnitOfMeasureData.CODE != value)
         		{
                     _solidWateUnitOfMeasureData.SetDirty("CODE");
-                    notify = true;
+                    notifyPropertyChanged = true;
         			IsValid	= false;
 					IsLoaded = false;
-        			dataDirty = true;
+        			notifyParent = true;
         		}
         		
 				if(Component.IsEmptyValue(value))
@@ -246,12 +246,12 @@ namespace Welririx.AssetManagement.SolidWaste
 					_solidWateUnitOfMeasureData.CODE =  value;
 				}
 				
-				if(dataDirty)
+				if(notifyParent)
 				{
 					this.NotifyParent();
 				}
 				
-        		if(notify)
+        		if(notifyPropertyChanged)
         		{
         			this.InternalOnPropertyChanged("CODE",_solidWateUnitOfMeasureData.CODE);
         		}

@@ -69,15 +69,15 @@ namespace Welririx.AssetManagement.SolidWaste
 			}
 			set
 			{
-				bool notify = false;
-				bool log = false;
+				bool notifyParent = false;
+				bool notifyPropertyChanged = false;
 				if ( _wasteContainerSubAreaBaseData.CODE != value )
 				{
 					_wasteContainerSubAreaBaseData.SetDirty("CODE");
-					log = true;
+					notifyPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					notify = true;
+					notifyParent = true;
 				}
 				if (IsEmptyValue(value))
 				{
@@ -89,9 +89,9 @@ namespace Welririx.AssetManagement.SolidWaste
 					_wasteContainerSubAreaBaseData.SetNotNull("CODE");
 					_wasteContainerSubAreaBaseData.CODE= value;
 				}
-				if (notify)
+				if (notifyParent)
 					NotifyParent();
-				if (log)
+				if (notifyPropertyChanged)
 					InternalOnPropertyChanged("CODE", _wasteContainerSubAreaBaseData.CODE);
 			}
 		}
@@ -125,8 +125,8 @@ namespace Welririx.AssetManagement.SolidWaste
 		public override object GetDataValue(string name)
 		{		
 			object oResult = null;
-			string valueUpper = name.ToUpper();
-			switch(valueUpper)
+			string nameUpper = name.ToUpper();
+			switch(nameUpper)
 			{
 				case "CODE":
 					oResult =_wasteContainerSubAreaBaseData.CODE;
@@ -163,8 +163,8 @@ namespace Welririx.AssetManagement.SolidWaste
 		public override Result SetDataValue(string name, object value)
 		{
 			Result result = Result.Success;
-			string valueUpper = name.ToUpper();
-			switch(valueUpper)
+			string nameUpper = name.ToUpper();
+			switch(nameUpper)
 			{
 				case "CODE":
 					if (value as string != null)

@@ -56,11 +56,11 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
             {
                 LoadByKey();
             }
-            bool bSet = false;
+            bool bChanged = false;
             if (_wCIndexHistoryBaseData.COMPKEY != value)
             {
                 _wCIndexHistoryBaseData.SetDirty("COMPKEY");
-                bSet = true;
+                bChanged = true;
             }
             if (IsEmptyValue(value))
             {
@@ -73,7 +73,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                 _wCIndexHistoryBaseData.COMPKEY = value;
             }
 
-            if (bSet)
+            if (bChanged)
             {
                 InternalOnPropertyChanged("COMPKEY", _wCIndexHistoryBaseData.COMPKEY);
             }
@@ -97,11 +97,11 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
             {
                 LoadByKey();
             }
-            bool bSet = false;
+            bool bChanged = false;
             if (_wCIndexHistoryBaseData.INDEXKEY != value)
             {
                 _wCIndexHistoryBaseData.SetDirty("INDEXKEY");
-                bSet = true;
+                bChanged = true;
             }
             if (IsEmptyValue(value))
             {
@@ -114,7 +114,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                 _wCIndexHistoryBaseData.INDEXKEY = value;
             }
 
-            if (bSet)
+            if (bChanged)
             {
                 InternalOnPropertyChanged("INDEXKEY", _wCIndexHistoryBaseData.INDEXKEY);
             }
@@ -128,7 +128,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
 
         set 
         {
-            bool bSet = false;
+            bool bNotifyParent = false;
             bool bChanged = false;
             if (_wCIndexHistoryBaseData.INDHISTKEY != value)
             {
@@ -136,7 +136,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                 bChanged = true;
                 IsValid = false;
                 IsLoaded = false;                
-                bSet = true;
+                bNotifyParent = true;
             }
             if (IsEmptyValue(value))
             {
@@ -149,7 +149,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                 _wCIndexHistoryBaseData.INDHISTKEY = value;
             }
 
-            if (bSet)
+            if (bNotifyParent)
             {
                 NotifyParent();
             }
@@ -178,11 +178,11 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
             {
                 LoadByKey();
             }
-            bool bSet = false;
+            bool bChanged = false;
             if (_wCIndexHistoryBaseData.HISTKEY != value)
             {
                 _wCIndexHistoryBaseData.SetDirty("HISTKEY");
-                bSet = true;
+                bChanged = true;
             }
             if (IsEmptyValue(value))
             {
@@ -195,7 +195,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                 _wCIndexHistoryBaseData.HISTKEY = value;
             }
 
-            if (bSet)
+            if (bChanged)
             {
                 InternalOnPropertyChanged("HISTKEY", _wCIndexHistoryBaseData.HISTKEY);
             }

@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement.SolidWaste
       }
       set
       {
-        bool propertyChanged = false;
+        bool notifyParent = false;
         bool dirty = false;
         if (_wCInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY != value)
         {
@@ -121,7 +121,7 @@ namespace Welririx.AssetManagement.SolidWaste
             dirty = true;
             this.IsValid = false;
             this.IsLoaded = false;
-            propertyChanged = true;
+            notifyParent = true;
         }
         if (IsEmptyValue(value))
         {
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.SolidWaste
             _wCInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY");
         	_wCInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = value;
         }
-        if (propertyChanged)
+        if (notifyParent)
         {
           NotifyParent();
         }

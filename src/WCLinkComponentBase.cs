@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.SolidWaste
 			}
 			set
 			{
-				bool blNotifyParentAsset = false;
+				bool blNotifyParent = false;
 				bool blNotifyPropertyChanged = false;
 
 				
@@ -172,7 +172,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					blNotifyPropertyChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					blNotifyParentAsset = true;
+					blNotifyParent = true;
 				}
 
 				if (null == value || ((IAssetBase)value).AssetKey == 0)
@@ -187,7 +187,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				}
 				_wCLinkComponentBaseData.SetNotNull("COMPKEY");
 
-				if (blNotifyParentAsset)
+				if (blNotifyParent)
 				{
 					NotifyParent();
 				}
@@ -229,7 +229,7 @@ namespace Welririx.AssetManagement.SolidWaste
 			}
 			set
 			{
-				bool blNotifyParentAsset = false;
+				bool blNotifyParent = false;
 				bool blNotifyPropertyChanged = false;
 
 
@@ -241,7 +241,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					blNotifyPropertyChanged = true;
 					this.IsValid = false;
 					this.IsLoaded = false;
-					blNotifyParentAsset = true;
+					blNotifyParent = true;
 				}
 
 				if (null == value || ((IComponentCode)value).Code == @"")
@@ -256,7 +256,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				}
 				_wCLinkComponentBaseData.SetNotNull("CODE");
 
-				if (blNotifyParentAsset)
+				if (blNotifyParent)
 				{
 					NotifyParent();
 				}

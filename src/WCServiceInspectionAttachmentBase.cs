@@ -242,7 +242,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 				if (CanAutoLoad("DEFATTCHMT"))
 					LoadByKey();
 				// Empty value check:
-				bool bValidStringForDB = false;
+				bool bIsEmpty = false;
 				bool bValidValueChanged = false;
 				if (_wCServiceInspectionAttachmentBaseData.DEFATTCHMT != value) {
 					_wCServiceInspectionAttachmentBaseData.SetDirty("DEFATTCHMT");
@@ -250,8 +250,8 @@ namespace Welririx.AssetManagement.SolidWaste {
 				}
 
 
-				bValidStringForDB = Component.IsEmptyValue(value);
-				if (bValidStringForDB) {
+				bIsEmpty = Component.IsEmptyValue(value);
+				if (bIsEmpty) {
 					_wCServiceInspectionAttachmentBaseData.SetNull("DEFATTCHMT");
 					_wCServiceInspectionAttachmentBaseData.DEFATTCHMT = NullDefault.StringDefault;
 				} else {

@@ -128,21 +128,21 @@ namespace Welririx.AssetManagement.SolidWaste
 		/// <summary>Overriden. See <see cref="Welririx.Core.Business.Component.GetDataValue."/>.</summary>
 		public override System.Object GetDataValue(System.String name) 
 		{
-			System.Object factus = null;
+			System.Object oRetVal = null;
       
 			switch (name.ToUpper()) 
 			{
 				case "ATTCHMTKEY":
-					factus = _wCServiceInspectionAttachmentBaseData.ATTCHMTKEY;
+					oRetVal = _wCServiceInspectionAttachmentBaseData.ATTCHMTKEY;
 					break;
 				case "INSPKEY":
-					factus = _wCServiceInspectionAttachmentBaseData.INSPKEY;
+					oRetVal = _wCServiceInspectionAttachmentBaseData.INSPKEY;
 					break;
 				default:
-					factus = base.GetDataValue(name);
+					oRetVal = base.GetDataValue(name);
 					break;
 			}      
-			return factus;
+			return oRetVal;
 		}
 
 		/// <summary>
@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement.SolidWaste
 		/// <summary>Overriden. See <see cref="Welririx.Core.Business.Component.SetDataValue"/>.</summary>
 		public override Result SetDataValue(System.String name, System.Object value)
 		{
-			Result factus = Result.Success;
+			Result oResult = Result.Success;
 			
 			switch  (name.ToUpper()) 
 			{
@@ -190,7 +190,7 @@ namespace Welririx.AssetManagement.SolidWaste
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 					}
 					else
-						factus = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 				case "INSPKEY":
@@ -212,17 +212,17 @@ namespace Welririx.AssetManagement.SolidWaste
 							_wCServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 					}
 					else
-						factus = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Severe, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					break;
 				}
 
 				default:
 				{
-					factus = base.SetDataValue(name, value);
+					oResult = base.SetDataValue(name, value);
 					break;
 				}
 			}
-			return factus;			
+			return oResult;			
 		}
 		
 		/// <summary>Overriden. See <see cref="Welririx.Core.Business.Collection.SetDefaultValues"></see>.</summary>

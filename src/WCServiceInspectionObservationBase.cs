@@ -226,10 +226,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("COMMENTS")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.COMMENTS != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("COMMENTS");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("COMMENTS");
@@ -239,7 +239,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("COMMENTS");
                     this._wCServiceInspectionObservationBaseData.COMMENTS = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("COMMENTS", this._wCServiceInspectionObservationBaseData.COMMENTS);
                 }
             }
@@ -272,17 +272,17 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("COMPONENTTYPE")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if (((value == null) 
                             && (this._wCServiceInspectionObservationBaseData.COMPONENTTYPE != Welririx.Core.Business.NullDefault.StringDefault))) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
-                    flag = true;
+                    changed = true;
                 }
                 else {
                     if (((value != null) 
                                 && (this._wCServiceInspectionObservationBaseData.COMPONENTTYPE != ((Welririx.Core.Business.IComponentCode)(value)).Code))) {
                         this._wCServiceInspectionObservationBaseData.SetDirty("COMPONENTTYPE");
-                        flag = true;
+                        changed = true;
                     }
                 }
                 if (((value == null) 
@@ -295,7 +295,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.COMPONENTTYPE = ((Welririx.Core.Business.IComponentCode)(value)).Code;
                 }
                 this._wCServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("COMPONENTTYPE", this._wCServiceInspectionObservationBaseData.COMPONENTTYPE);
                 }
             }
@@ -312,10 +312,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("DISTTO")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.DISTTO != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("DISTTO");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("DISTTO");
@@ -325,7 +325,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("DISTTO");
                     this._wCServiceInspectionObservationBaseData.DISTTO = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("DISTTO", this._wCServiceInspectionObservationBaseData.DISTTO);
                 }
             }
@@ -369,17 +369,17 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("INSPKEY")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if (((value == null) 
                             && (this._wCServiceInspectionObservationBaseData.INSPKEY != Welririx.Core.Business.NullDefault.IntDefault))) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("INSPKEY");
-                    flag = true;
+                    changed = true;
                 }
                 else {
                     if (((value != null) 
                                 && (this._wCServiceInspectionObservationBaseData.INSPKEY != ((IWCServiceInspectionBase)(value)).InspectionNumber))) {
                         this._wCServiceInspectionObservationBaseData.SetDirty("INSPKEY");
-                        flag = true;
+                        changed = true;
                     }
                 }
                 if (((value == null) 
@@ -392,7 +392,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.INSPKEY = ((IWCServiceInspectionBase)(value)).InspectionNumber;
                 }
                 this._wCServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("INSPKEY", this._wCServiceInspectionObservationBaseData.INSPKEY);
                 }
             }
@@ -409,10 +409,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("RESFLAG")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.RESFLAG != (value ? "Y" : "N"))) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("RESFLAG");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("RESFLAG");
@@ -422,7 +422,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("RESFLAG");
                     this._wCServiceInspectionObservationBaseData.RESFLAG = (value ? "Y" : "N");
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("RESFLAG", this._wCServiceInspectionObservationBaseData.RESFLAG);
                 }
             }
@@ -439,10 +439,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("MEASFROM")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.MEASFROM != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("MEASFROM");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("MEASFROM");
@@ -452,7 +452,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("MEASFROM");
                     this._wCServiceInspectionObservationBaseData.MEASFROM = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("MEASFROM", this._wCServiceInspectionObservationBaseData.MEASFROM);
                 }
             }
@@ -469,10 +469,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("MEAS")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.MEAS != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("MEAS");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("MEAS");
@@ -482,7 +482,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("MEAS");
                     this._wCServiceInspectionObservationBaseData.MEAS = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("MEAS", this._wCServiceInspectionObservationBaseData.MEAS);
                 }
             }
@@ -515,17 +515,17 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("OBKEY")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if (((value == null) 
                             && (this._wCServiceInspectionObservationBaseData.OBKEY != Welririx.Core.Business.NullDefault.IntDefault))) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("OBKEY");
-                    flag = true;
+                    changed = true;
                 }
                 else {
                     if (((value != null) 
                                 && (this._wCServiceInspectionObservationBaseData.OBKEY != ((IWCServiceInspectionTypeObservationBase)(value)).ObservationDefinitionKey))) {
                         this._wCServiceInspectionObservationBaseData.SetDirty("OBKEY");
-                        flag = true;
+                        changed = true;
                     }
                 }
                 if (((value == null) 
@@ -538,7 +538,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.OBKEY = ((IWCServiceInspectionTypeObservationBase)(value)).ObservationDefinitionKey;
                 }
                 this._wCServiceInspectionObservationBaseData.SetNotNull("OBKEY");
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("OBKEY", this._wCServiceInspectionObservationBaseData.OBKEY);
                 }
             }
@@ -550,10 +550,10 @@ namespace Welririx.AssetManagement.SolidWaste {
             }
             set {
                 bool notify = false;
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.OBSKEY != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("OBSKEY");
-                    flag = true;
+                    changed = true;
                     this.IsValid = false;
                     this.IsLoaded = false;
                     notify = true;
@@ -569,7 +569,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (notify) {
                     this.NotifyParent();
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("OBSKEY", this._wCServiceInspectionObservationBaseData.OBSKEY);
                 }
             }
@@ -602,17 +602,17 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("OBSEVKEY")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if (((value == null) 
                             && (this._wCServiceInspectionObservationBaseData.OBSEVKEY != Welririx.Core.Business.NullDefault.IntDefault))) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
-                    flag = true;
+                    changed = true;
                 }
                 else {
                     if (((value != null) 
                                 && (this._wCServiceInspectionObservationBaseData.OBSEVKEY != ((IWCServiceInspectionTypeObSeverityBase)(value)).ObservationSeverityKey))) {
                         this._wCServiceInspectionObservationBaseData.SetDirty("OBSEVKEY");
-                        flag = true;
+                        changed = true;
                     }
                 }
                 if (((value == null) 
@@ -625,7 +625,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.OBSEVKEY = ((IWCServiceInspectionTypeObSeverityBase)(value)).ObservationSeverityKey;
                 }
                 this._wCServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("OBSEVKEY", this._wCServiceInspectionObservationBaseData.OBSEVKEY);
                 }
             }
@@ -642,10 +642,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("OBOFFSET")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.OBOFFSET != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("OBOFFSET");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("OBOFFSET");
@@ -655,7 +655,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("OBOFFSET");
                     this._wCServiceInspectionObservationBaseData.OBOFFSET = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("OBOFFSET", this._wCServiceInspectionObservationBaseData.OBOFFSET);
                 }
             }
@@ -672,10 +672,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("OBOFFSETUOM")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.OBOFFSETUOM != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("OBOFFSETUOM");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("OBOFFSETUOM");
@@ -685,7 +685,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("OBOFFSETUOM");
                     this._wCServiceInspectionObservationBaseData.OBOFFSETUOM = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("OBOFFSETUOM", this._wCServiceInspectionObservationBaseData.OBOFFSETUOM);
                 }
             }
@@ -702,10 +702,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("OBRATING")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.OBRATING != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("OBRATING");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("OBRATING");
@@ -715,7 +715,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("OBRATING");
                     this._wCServiceInspectionObservationBaseData.OBRATING = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("OBRATING", this._wCServiceInspectionObservationBaseData.OBRATING);
                 }
             }
@@ -732,10 +732,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("RELDISTFR")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.RELDISTFR != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("RELDISTFR");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("RELDISTFR");
@@ -745,7 +745,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("RELDISTFR");
                     this._wCServiceInspectionObservationBaseData.RELDISTFR = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("RELDISTFR", this._wCServiceInspectionObservationBaseData.RELDISTFR);
                 }
             }
@@ -762,10 +762,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("RELDISTTO")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.RELDISTTO != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("RELDISTTO");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("RELDISTTO");
@@ -775,7 +775,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("RELDISTTO");
                     this._wCServiceInspectionObservationBaseData.RELDISTTO = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("RELDISTTO", this._wCServiceInspectionObservationBaseData.RELDISTTO);
                 }
             }
@@ -792,10 +792,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("RESDATE")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.RESDATE != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("RESDATE");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("RESDATE");
@@ -805,7 +805,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("RESDATE");
                     this._wCServiceInspectionObservationBaseData.RESDATE = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("RESDATE", this._wCServiceInspectionObservationBaseData.RESDATE);
                 }
             }
@@ -838,17 +838,17 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("SAMPLEUNIT")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if (((value == null) 
                             && (this._wCServiceInspectionObservationBaseData.SAMPLEUNIT != Welririx.Core.Business.NullDefault.IntDefault))) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
-                    flag = true;
+                    changed = true;
                 }
                 else {
                     if (((value != null) 
                                 && (this._wCServiceInspectionObservationBaseData.SAMPLEUNIT != ((IWCInspectionSampleUnitBase)(value)).InspectionSampleUnitKey))) {
                         this._wCServiceInspectionObservationBaseData.SetDirty("SAMPLEUNIT");
-                        flag = true;
+                        changed = true;
                     }
                 }
                 if (((value == null) 
@@ -861,7 +861,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SAMPLEUNIT = ((IWCInspectionSampleUnitBase)(value)).InspectionSampleUnitKey;
                 }
                 this._wCServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("SAMPLEUNIT", this._wCServiceInspectionObservationBaseData.SAMPLEUNIT);
                 }
             }
@@ -878,10 +878,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("DISTFROM")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.DISTFROM != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("DISTFROM");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("DISTFROM");
@@ -891,7 +891,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("DISTFROM");
                     this._wCServiceInspectionObservationBaseData.DISTFROM = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("DISTFROM", this._wCServiceInspectionObservationBaseData.DISTFROM);
                 }
             }
@@ -908,10 +908,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("OBWID")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.OBWID != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("OBWID");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("OBWID");
@@ -921,7 +921,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("OBWID");
                     this._wCServiceInspectionObservationBaseData.OBWID = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("OBWID", this._wCServiceInspectionObservationBaseData.OBWID);
                 }
             }
@@ -938,10 +938,10 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("OBWIDUOM")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if ((this._wCServiceInspectionObservationBaseData.OBWIDUOM != value)) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("OBWIDUOM");
-                    flag = true;
+                    changed = true;
                 }
                 if (Welririx.Core.Business.Component.IsEmptyValue(value)) {
                     this._wCServiceInspectionObservationBaseData.SetNull("OBWIDUOM");
@@ -951,7 +951,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.SetNotNull("OBWIDUOM");
                     this._wCServiceInspectionObservationBaseData.OBWIDUOM = value;
                 }
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("OBWIDUOM", this._wCServiceInspectionObservationBaseData.OBWIDUOM);
                 }
             }
@@ -984,17 +984,17 @@ namespace Welririx.AssetManagement.SolidWaste {
                 if (this.CanAutoLoad("HISTKEY")) {
                     this.LoadByKey();
                 }
-                bool flag = false;
+                bool changed = false;
                 if (((value == null) 
                             && (this._wCServiceInspectionObservationBaseData.HISTKEY != Welririx.Core.Business.NullDefault.IntDefault))) {
                     this._wCServiceInspectionObservationBaseData.SetDirty("HISTKEY");
-                    flag = true;
+                    changed = true;
                 }
                 else {
                     if (((value != null) 
                                 && (this._wCServiceInspectionObservationBaseData.HISTKEY != ((Welririx.WorkManagement.IWorkOrderBase)(value)).WorkOrderNumber))) {
                         this._wCServiceInspectionObservationBaseData.SetDirty("HISTKEY");
-                        flag = true;
+                        changed = true;
                     }
                 }
                 if (((value == null) 
@@ -1007,7 +1007,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     this._wCServiceInspectionObservationBaseData.HISTKEY = ((Welririx.WorkManagement.IWorkOrderBase)(value)).WorkOrderNumber;
                 }
                 this._wCServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
-                if (flag) {
+                if (changed) {
                     this.InternalOnPropertyChanged("HISTKEY", this._wCServiceInspectionObservationBaseData.HISTKEY);
                 }
             }
@@ -1161,190 +1161,190 @@ namespace Welririx.AssetManagement.SolidWaste {
         }
         
         public override object GetDataValue(string name) {
-            object v = null;
+            object oValue = null;
             switch (name.ToUpper()) {
                 case "ADDBY": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.ADDBY;
+                    oValue = this._wCServiceInspectionObservationBaseData.ADDBY;
                     break;
                 }
                 case "ADDDTTM": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.ADDDTTM;
+                    oValue = this._wCServiceInspectionObservationBaseData.ADDDTTM;
                     break;
                 }
                 case "COMMENTS": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.COMMENTS;
+                    oValue = this._wCServiceInspectionObservationBaseData.COMMENTS;
                     break;
                 }
                 case "COMMENTS_SEARCH": {
-                    v = this._wCServiceInspectionObservationBaseData.COMMENTS_SEARCH;
+                    oValue = this._wCServiceInspectionObservationBaseData.COMMENTS_SEARCH;
                     break;
                 }
                 case "COMPONENTTYPE": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.COMPONENTTYPE;
+                    oValue = this._wCServiceInspectionObservationBaseData.COMPONENTTYPE;
                     break;
                 }
                 case "DISTFROM": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.DISTFROM;
+                    oValue = this._wCServiceInspectionObservationBaseData.DISTFROM;
                     break;
                 }
                 case "DISTTO": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.DISTTO;
+                    oValue = this._wCServiceInspectionObservationBaseData.DISTTO;
                     break;
                 }
                 case "HISTKEY": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.HISTKEY;
+                    oValue = this._wCServiceInspectionObservationBaseData.HISTKEY;
                     break;
                 }
                 case "INSPKEY": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.INSPKEY;
+                    oValue = this._wCServiceInspectionObservationBaseData.INSPKEY;
                     break;
                 }
                 case "MEAS": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.MEAS;
+                    oValue = this._wCServiceInspectionObservationBaseData.MEAS;
                     break;
                 }
                 case "MEASFROM": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.MEASFROM;
+                    oValue = this._wCServiceInspectionObservationBaseData.MEASFROM;
                     break;
                 }
                 case "MODBY": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.MODBY;
+                    oValue = this._wCServiceInspectionObservationBaseData.MODBY;
                     break;
                 }
                 case "MODDTTM": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.MODDTTM;
+                    oValue = this._wCServiceInspectionObservationBaseData.MODDTTM;
                     break;
                 }
                 case "OBKEY": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.OBKEY;
+                    oValue = this._wCServiceInspectionObservationBaseData.OBKEY;
                     break;
                 }
                 case "OBOFFSET": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.OBOFFSET;
+                    oValue = this._wCServiceInspectionObservationBaseData.OBOFFSET;
                     break;
                 }
                 case "OBOFFSETUOM": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.OBOFFSETUOM;
+                    oValue = this._wCServiceInspectionObservationBaseData.OBOFFSETUOM;
                     break;
                 }
                 case "OBRATING": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.OBRATING;
+                    oValue = this._wCServiceInspectionObservationBaseData.OBRATING;
                     break;
                 }
                 case "OBSEVKEY": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.OBSEVKEY;
+                    oValue = this._wCServiceInspectionObservationBaseData.OBSEVKEY;
                     break;
                 }
                 case "OBSKEY": {
-                    v = this._wCServiceInspectionObservationBaseData.OBSKEY;
+                    oValue = this._wCServiceInspectionObservationBaseData.OBSKEY;
                     break;
                 }
                 case "OBWID": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.OBWID;
+                    oValue = this._wCServiceInspectionObservationBaseData.OBWID;
                     break;
                 }
                 case "OBWIDUOM": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.OBWIDUOM;
+                    oValue = this._wCServiceInspectionObservationBaseData.OBWIDUOM;
                     break;
                 }
                 case "RELDISTFR": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.RELDISTFR;
+                    oValue = this._wCServiceInspectionObservationBaseData.RELDISTFR;
                     break;
                 }
                 case "RELDISTTO": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.RELDISTTO;
+                    oValue = this._wCServiceInspectionObservationBaseData.RELDISTTO;
                     break;
                 }
                 case "RESDATE": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.RESDATE;
+                    oValue = this._wCServiceInspectionObservationBaseData.RESDATE;
                     break;
                 }
                 case "RESFLAG": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.RESFLAG;
+                    oValue = this._wCServiceInspectionObservationBaseData.RESFLAG;
                     break;
                 }
                 case "SAMPLEUNIT": {
                     if (this.CanAutoLoad(name)) {
                         this.LoadByKey();
                     }
-                    v = this._wCServiceInspectionObservationBaseData.SAMPLEUNIT;
+                    oValue = this._wCServiceInspectionObservationBaseData.SAMPLEUNIT;
                     break;
                 }
                 default: {
-                    v = base.GetDataValue(name);
+                    oValue = base.GetDataValue(name);
                     break;
                 }
             }
-            return v;
+            return oValue;
         }
         
         public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships) {

@@ -202,7 +202,7 @@ namespace Welririx.AssetManagement.SolidWaste
       }
       set
       {
-        Boolean bValidChange = false;
+        Boolean bNotifyParent = false;
         Boolean bDataChanged = false;
 
         if (_wCServiceInspectionObservationBaseData.OBSKEY != value)
@@ -211,7 +211,7 @@ namespace Welririx.AssetManagement.SolidWaste
           bDataChanged = true;
           IsValid = false;
           IsLoaded = false;
-          bValidChange = true;
+          bNotifyParent = true;
         }
         if (Component.IsEmptyValue(value))
         {
@@ -223,7 +223,7 @@ namespace Welririx.AssetManagement.SolidWaste
           _wCServiceInspectionObservationBaseData.SetNotNull("OBSKEY");
           _wCServiceInspectionObservationBaseData.OBSKEY = value;
         }
-        if (bValidChange)
+        if (bNotifyParent)
         {
           NotifyParent();
         }

@@ -89,10 +89,10 @@ namespace Welririx.AssetManagement.SolidWaste
             // the two conditions joined by Or and nested into the main filter with And.
             if (ExcludeExpired)
             {
-                DBOperativeCollection childWhereList1 = new DBOperativeCollection();
-                childWhereList1.Add(new IDOperativeByCommonID("AssetManagement.SolidWaste", "WCServiceInspectionType.ExpireDate", ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateToday()));
-                childWhereList1.Add(new IDOperativeByCommonID("AssetManagement.SolidWaste", "WCServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
-                whereList.Add(new IDOpNestCollection(childWhereList1, Concatinator.Or, Concatinator.And));
+                DBOperativeCollection childWhereList = new DBOperativeCollection();
+                childWhereList.Add(new IDOperativeByCommonID("AssetManagement.SolidWaste", "WCServiceInspectionType.ExpireDate", ComparisonOperator.GreaterThanOrEqualTo, ServerApplication.GetDateToday()));
+                childWhereList.Add(new IDOperativeByCommonID("AssetManagement.SolidWaste", "WCServiceInspectionType.ExpireDate", ComparisonOperator.IsNull, true));
+                whereList.Add(new IDOpNestCollection(childWhereList, Concatinator.Or, Concatinator.And));
             }
             // The filter is built before the schema is loaded so the same select runs whether or
             // not expired types are left out.

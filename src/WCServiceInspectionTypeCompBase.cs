@@ -101,7 +101,7 @@ namespace Welririx.AssetManagement.SolidWaste
 			set
 			{
 				bool blnNotifyParent = false;
-				bool blnNotifyChild = false;
+				bool blnNotifyPropertyChanged = false;
 
 				// Change is detected before the new value is stored, so SetDirty, the reset of
 				// IsValid and IsLoaded, and both notifications happen only when the code actually
@@ -111,7 +111,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				{
 					_wCServiceInspectionTypeCompBaseData.SetDirty("COMPTYPE");
 
-					blnNotifyChild = true;
+					blnNotifyPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
 					blnNotifyParent = true; ;
@@ -140,7 +140,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					NotifyParent();
 				}
 
-				if( blnNotifyChild )
+				if( blnNotifyPropertyChanged )
 				{
 					InternalOnPropertyChanged("COMPTYPE", _wCServiceInspectionTypeCompBaseData.COMPTYPE);
 				}
@@ -185,7 +185,7 @@ namespace Welririx.AssetManagement.SolidWaste
 			set
 			{
 				bool blnNotifyParent = false;
-				bool blnNotifyChild = false;
+				bool blnNotifyPropertyChanged = false;
 
 				// Change is detected against the stored key before it is overwritten; setting the
 				// same key again marks nothing dirty and sends no notices.
@@ -194,7 +194,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				{
 					_wCServiceInspectionTypeCompBaseData.SetDirty("INSPTYPEKEY");
 
-					blnNotifyChild = true;
+					blnNotifyPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
 					blnNotifyParent = true; ;
@@ -219,7 +219,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					NotifyParent();
 				}
 
-				if( blnNotifyChild )
+				if( blnNotifyPropertyChanged )
 				{
 					InternalOnPropertyChanged("INSPTYPEKEY", _wCServiceInspectionTypeCompBaseData.INSPTYPEKEY);
 				}

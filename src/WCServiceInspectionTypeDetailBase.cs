@@ -541,17 +541,17 @@ namespace Welririx.AssetManagement.SolidWaste
         protected override Welririx.Core.Result CheckChildrenInDatabase()
         {
             Welririx.Core.Result oRes = Welririx.Core.Result.Success;
-            Welririx.Core.Result oRes2 = Welririx.Core.Result.Success;
+            Welririx.Core.Result oChildRes = Welririx.Core.Result.Success;
             IComponent oChildComp = null;
             oRes = base.CheckChildrenInDatabase();
             oChildComp = InspTypeKey;
             if(oChildComp != null)
             {
-                oRes2 = oChildComp.CheckInDatabase();
-                if(!oRes2.IsSuccess)
+                oChildRes = oChildComp.CheckInDatabase();
+                if(!oChildRes.IsSuccess)
                 {
                     oRes = oRes.Add(new Result(7180001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"InspTypeKey"})));
-                    oRes = oRes.Add(oRes2);
+                    oRes = oRes.Add(oChildRes);
                 }
                 else if(IsDirty("INSPTYPEKEY") && (!oChildComp.IsEffective)
                   && ((IReadOnlyComponent)oChildComp).IsLoaded)
@@ -566,11 +566,11 @@ namespace Welririx.AssetManagement.SolidWaste
             oChildComp = ServiceInspDetailKey;
             if(oChildComp != null)
             {
-                oRes2 = oChildComp.CheckInDatabase();
-                if(!oRes2.IsSuccess)
+                oChildRes = oChildComp.CheckInDatabase();
+                if(!oChildRes.IsSuccess)
                 {
                     oRes = oRes.Add(new Result(7180000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", new string[]{"ServiceInspDetailKey"})));
-                    oRes = oRes.Add(oRes2);
+                    oRes = oRes.Add(oChildRes);
                 }
                 else if(IsDirty("INSPDETAILKEY") && (!oChildComp.IsEffective)
                   && ((IReadOnlyComponent)oChildComp).IsLoaded)

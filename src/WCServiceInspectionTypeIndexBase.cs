@@ -340,7 +340,7 @@ namespace Welririx.AssetManagement.SolidWaste
         /// <param name="oFKRelationships">A pool of relationships.</param>
         public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
         {
-            Welririx.Core.Result sqlResult = Welririx.Core.Result.Success;
+            Welririx.Core.Result oResult = Welririx.Core.Result.Success;
             if (!oFKRelationships.ContainsKey("FK_WCSERVICEINSPTYPENDX_INDEX1"))
             {
                 Welririx.Core.Data.CRelation oRel = new Welririx.Core.Data.CRelation();
@@ -363,7 +363,7 @@ namespace Welririx.AssetManagement.SolidWaste
                 oRel.CommonID = "ServiceInspectionTypeIndexType";
                 oFKRelationships.Add("FK_WCSERVICEINSPTYPENDX_TYPE1", oRel);
             }
-            return sqlResult;
+            return oResult;
         }
 
         /// <summary>

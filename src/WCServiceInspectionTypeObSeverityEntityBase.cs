@@ -177,7 +177,7 @@ namespace Welririx.AssetManagement.SolidWaste
 
         public override object GetDataValue(string name)
         {
-            object oResult = null;
+            object oValue = null;
             switch (name.ToUpper())
             {
                 case "ADDBY":
@@ -185,65 +185,65 @@ namespace Welririx.AssetManagement.SolidWaste
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObSeverityBaseData.ADDBY;
+                    oValue = _wCServiceInspectionTypeObSeverityBaseData.ADDBY;
                     break;
                 case "ADDDTTM":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObSeverityBaseData.ADDDTTM;
+                    oValue = _wCServiceInspectionTypeObSeverityBaseData.ADDDTTM;
                     break;
                 case "MODBY":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObSeverityBaseData.MODBY;
+                    oValue = _wCServiceInspectionTypeObSeverityBaseData.MODBY;
                     break;
                 case "MODDTTM":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObSeverityBaseData.MODDTTM;
+                    oValue = _wCServiceInspectionTypeObSeverityBaseData.MODDTTM;
                     break;
                 case "OBKEY":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObSeverityBaseData.OBKEY;
+                    oValue = _wCServiceInspectionTypeObSeverityBaseData.OBKEY;
                     break;
                 case "OBSEVKEY":
-                    oResult = _wCServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
+                    oValue = _wCServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
                     break;
                 case "SEVDESC":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObSeverityBaseData.SEVDESC;
+                    oValue = _wCServiceInspectionTypeObSeverityBaseData.SEVDESC;
                     break;
                 case "SEVERITY":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObSeverityBaseData.SEVERITY;
+                    oValue = _wCServiceInspectionTypeObSeverityBaseData.SEVERITY;
                     break;
                 case "WEIGHTINGFACTOR":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObSeverityBaseData.WEIGHTINGFACTOR;
+                    oValue = _wCServiceInspectionTypeObSeverityBaseData.WEIGHTINGFACTOR;
                     break;
                 default:
-                    oResult = base.GetDataValue(name);
+                    oValue = base.GetDataValue(name);
                     break;
             }
-            return oResult;
+            return oValue;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)

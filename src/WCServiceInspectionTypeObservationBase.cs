@@ -271,7 +271,7 @@ namespace Welririx.AssetManagement.SolidWaste
 
         public override object GetDataValue(string name)
         {
-            object oResult = null;
+            object oValue = null;
             switch (name.ToUpper())
             {
                 case "ADDBY":
@@ -279,93 +279,93 @@ namespace Welririx.AssetManagement.SolidWaste
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.ADDBY;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.ADDBY;
                     break;
                 case "ADDDTTM":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.ADDDTTM;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.ADDDTTM;
                     break;
                 case "EXPDATE":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.EXPDATE;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.EXPDATE;
                     break;
                 case "INSPTYPEKEY":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
                     break;
                 case "MODBY":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.MODBY;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.MODBY;
                     break;
                 case "MODDTTM":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.MODDTTM;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.MODDTTM;
                     break;
                 case "OBCODE":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.OBCODE;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.OBCODE;
                     break;
                 case "OBDESC":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.OBDESC;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.OBDESC;
                     break;
                 case "OBKEY":
-                    oResult = _wCServiceInspectionTypeObservationBaseData.OBKEY;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.OBKEY;
                     break;
                 case "OBSDETAILPAGENAME":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME;
                     break;
                 case "OBSERVATIONGROUP":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
                     break;
                 case "OBUM":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.OBUM;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.OBUM;
                     break;
                 case "WEIGHTINGFACTOR":
                     if (CanAutoLoad(name))
                     {
                         LoadByKey();
                     }
-                    oResult = _wCServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR;
+                    oValue = _wCServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR;
                     break;
                 default:
-                    oResult = base.GetDataValue(name);
+                    oValue = base.GetDataValue(name);
                     break;
             }
-            return oResult;
+            return oValue;
         }
 
         public static Result GetSchemaTable(out SchemaTable oTable)

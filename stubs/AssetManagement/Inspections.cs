@@ -58,7 +58,7 @@ namespace Welririx.AssetManagement
             "INSPSOURCE:V:InspectionSource", "INITIATEDBY:I:InitiatedBy", "INITDTTM:T:InitiatedDateTime", "REFNUM:V:ReferenceNumber",
             "BUDGETNUMKEY:I:BudgetNumber");
 
-        private static readonly SchemaTable s_Values = Table("AssetManagement", "AssetInspectionIndexValue", "ASSETINSPNDXVAL", TableType.Table,
+        private static readonly SchemaTable s_IndexValueSchema = Table("AssetManagement", "AssetInspectionIndexValue", "ASSETINSPNDXVAL", TableType.Table,
             "*ASSETINSPKEY:I:AssetInspectionKey", "*INSPNDXKEY:I:InspectionIndexKey", "INDEXVAL:F:IndexValue");
 
         public AssetInspection() : base(s_Schema)
@@ -112,9 +112,9 @@ namespace Welririx.AssetManagement
         {
             Result result = Result.Success;
             DataProvider db = GetProvider();
-            AssetInspectionIndex.GetSchemaTable(out SchemaTable indexes);
-            db.EnsureTable(indexes);
-            db.EnsureTable(s_Values);
+            AssetInspectionIndex.GetSchemaTable(out SchemaTable indexSchema);
+            db.EnsureTable(indexSchema);
+            db.EnsureTable(s_IndexValueSchema);
             foreach (Dictionary<string, object> index in db.Query(
                 "SELECT INSPNDXKEY, HANDLERKEY FROM ASSETINSPINDEX WHERE COMPTYPE = @p0 AND INSPTYPE = @p1 ORDER BY INSPNDXKEY",
                 AssetType.AssetType, InspectionType))
@@ -132,7 +132,7 @@ namespace Welririx.AssetManagement
         /// <summary>The stored index values of this inspection, by index key.</summary>
         public IDictionary<int, double> IndexValues()
         {
-            GetProvider().EnsureTable(s_Values);
+            GetProvider().EnsureTable(s_IndexValueSchema);
             return GetProvider().Query("SELECT INSPNDXKEY, INDEXVAL FROM ASSETINSPNDXVAL WHERE ASSETINSPKEY = @p0", AssetInspectionKey)
                 .ToDictionary(r => Convert.ToInt32(r["INSPNDXKEY"]), r => Convert.ToDouble(r["INDEXVAL"]));
         }

@@ -21,7 +21,7 @@ namespace Welririx.Core.Business
         private readonly Dictionary<string, IComponent> m_Children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
         private bool m_bLoaded;
         private bool m_bLoadTried;
-        private int m_iQuiet;
+        private int m_iAutoLoadSuspended;
 
         protected Component()
         {
@@ -157,7 +157,7 @@ namespace Welririx.Core.Business
 
         /// <summary>True while the key is set and the row has not been loaded (or looked for) yet.</summary>
         protected bool CanAutoLoad(string column) =>
-            m_iQuiet == 0 && !m_bLoaded && !m_bLoadTried && !(this is ComponentCollection)
+            m_iAutoLoadSuspended == 0 && !m_bLoaded && !m_bLoadTried && !(this is ComponentCollection)
             && KeyColumns.Count > 0 && KeyColumns.All(k => !IsNull(k.Column))
             && !KeyColumns.Any(k => string.Equals(k.Column, column, StringComparison.OrdinalIgnoreCase));
 
@@ -210,7 +210,7 @@ namespace Welririx.Core.Business
         /// <summary>Puts a stored row into the component through SetDataValue, then marks it loaded and clean.</summary>
         internal void Fill(SchemaTable schema, IDictionary<string, object> row)
         {
-            using (Quiet())
+            using (SuspendAutoLoad())
             {
                 foreach (SchemaColumn column in schema.Columns.Values)
                 {
@@ -247,22 +247,22 @@ namespace Welririx.Core.Business
         internal object Value(string column)
         {
             if (IsNull(column)) return null;
-            using (Quiet()) return GetDataValue(column);
+            using (SuspendAutoLoad()) return GetDataValue(column);
         }
 
-        internal IDisposable Quiet()
+        internal IDisposable SuspendAutoLoad()
         {
-            m_iQuiet++;
-            return new QuietScope(this);
+            m_iAutoLoadSuspended++;
+            return new AutoLoadSuspension(this);
         }
 
-        private sealed class QuietScope : IDisposable
+        private sealed class AutoLoadSuspension : IDisposable
         {
             private Component m_Owner;
-            public QuietScope(Component owner) { m_Owner = owner; }
+            public AutoLoadSuspension(Component owner) { m_Owner = owner; }
             public void Dispose()
             {
-                if (m_Owner != null) m_Owner.m_iQuiet--;
+                if (m_Owner != null) m_Owner.m_iAutoLoadSuspended--;
                 m_Owner = null;
             }
         }
@@ -342,12 +342,12 @@ namespace Welririx.Core.Business
             string key = KeyColumns[0].Column;
             if (!IsNull(key) || !schema.Columns.TryGetValue(key, out SchemaColumn column) || column.DataType != "I") return;
             object max = GetProvider().Scalar("SELECT MAX(" + key + ") FROM " + schema.Name);
-            using (Quiet()) SetDataValue(key, max == null ? 1 : Convert.ToInt32(max) + 1);
+            using (SuspendAutoLoad()) SetDataValue(key, max == null ? 1 : Convert.ToInt32(max) + 1);
         }
 
         private void Stamp(SchemaTable schema, string byColumn, string timeColumn)
         {
-            using (Quiet())
+            using (SuspendAutoLoad())
             {
                 if (schema.Columns.ContainsKey(byColumn)) SetDataValue(byColumn, UserInfo?.UserName ?? "");
                 if (schema.Columns.ContainsKey(timeColumn)) SetDataValue(timeColumn, DateTime.Now);

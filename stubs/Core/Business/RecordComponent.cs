@@ -42,13 +42,13 @@ namespace Welririx.Core.Business
             foreach (string text in columns)
             {
                 string[] parts = text.TrimStart('*').Split(':');
-                string[] common = parts[2].Split('=');
+                string[] commonIdAndDefault = parts[2].Split('=');
                 SchemaColumn column = new SchemaColumn
                 {
                     Name = parts[0],
                     DataType = parts[1],
-                    CommonID = common[0],
-                    DefaultValue = common.Length > 1 ? common[1] : "",
+                    CommonID = commonIdAndDefault[0],
+                    DefaultValue = commonIdAndDefault.Length > 1 ? commonIdAndDefault[1] : "",
                     ParentObject = table
                 };
                 if (text.StartsWith("*"))

@@ -369,7 +369,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						result = new Result((Result.DEF_BASEID + 11), ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+						result = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 				break;
 				

@@ -234,10 +234,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						long statusCode = 28011L;
-						ResultSeverity severity = ResultSeverity.Error;
-						string statusMode = "Component_ErrorInvalidValue";
-						oResult = new Result(statusCode, severity, LoadLocalString(statusMode, new string[] { name, "System.String", System.Convert.ToString(value) }));
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", System.Convert.ToString(value) }));
 					}
 					break;
 				default:

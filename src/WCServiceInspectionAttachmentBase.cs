@@ -139,7 +139,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 				}
 
 				oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref component, true);
-				if (oResult[0].Code == 30L) {
+				if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT) {
 					((IAttachmentBase)component).AttachmentKey = _wCServiceInspectionAttachmentBaseData.ATTCHMTKEY;
 				} else if (component!=null) {
 					_wCServiceInspectionAttachmentBaseData.ATTCHMTKEY = ((IAttachmentBase)component).AttachmentKey;
@@ -190,7 +190,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 				}
 
 				oResult = GetChild("Welririx.AssetManagement.SolidWaste.WCServiceInspection", "Inspection", ref component, true);
-				if (oResult[0].Code == 30L) {
+				if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT) {
 					((IWCServiceInspectionBase)component).InspectionNumber = _wCServiceInspectionAttachmentBaseData.INSPKEY;
 				} else if (component!=null) {
 					_wCServiceInspectionAttachmentBaseData.INSPKEY = ((IWCServiceInspectionBase)component).InspectionNumber;

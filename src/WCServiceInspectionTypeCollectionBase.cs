@@ -225,7 +225,7 @@ namespace Welririx.AssetManagement.SolidWaste
 			        {
 					    result = new Result
 					    (
-						    28011L,
+						    ComponentError.CMN_ErrorInvalidValue,
 						    ResultSeverity.Error,
 						    LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",Convert.ToString(value))
 					    );
@@ -259,7 +259,7 @@ namespace Welririx.AssetManagement.SolidWaste
 			        {
 					    result = new Result
 					    (
-						    28011L,
+						    ComponentError.CMN_ErrorInvalidValue,
 						    ResultSeverity.Error,
 						    LoadLocalString("Component_ErrorInvalidValue",name,"System.String",Convert.ToString(value))
 					    );

@@ -284,7 +284,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							(LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
 					}
@@ -314,7 +314,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						oResult = new Result(28011L, 
+						oResult = new Result(ComponentError.CMN_ErrorInvalidValue, 
 							ResultSeverity.Error, 
 							(LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value))));
 					}

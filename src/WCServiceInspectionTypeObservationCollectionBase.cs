@@ -433,7 +433,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						retVal = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						retVal = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 
@@ -466,7 +466,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						retVal = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+						retVal = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 					}
 					break;
 
@@ -498,7 +498,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						retVal = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						retVal = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 
@@ -530,7 +530,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					}
 					else
 					{
-						retVal = new Result(28011L, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+						retVal = new Result(ComponentError.CMN_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
 					}
 					break;
 

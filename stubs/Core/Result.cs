@@ -41,9 +41,6 @@ namespace Welririx.Core
 
     public class Result : IEnumerable<ResultRow>
     {
-        /// <summary>Base of the framework's own error codes (28011 is an invalid value).</summary>
-        public const long DEF_BASEID = 28000;
-
         /// <summary>The code of the warning row that tells that no row was found.</summary>
         public const long NoDataFoundCode = 100;
 

@@ -135,7 +135,7 @@ namespace Welririx.AssetManagement.SolidWaste
 			{
 				Result oReturnResult = null;
 				IComponent oChild = null;
-				if (false == (_wCLinkComponentBaseData.COMPKEY != NullDefault.IntDefault))
+				if (_wCLinkComponentBaseData.COMPKEY == NullDefault.IntDefault)
 				{
 					_wCLinkComponentBaseData.COMPKEY = 1;
 					_wCLinkComponentBaseData.SetNotNull("COMPKEY");
@@ -204,7 +204,7 @@ namespace Welririx.AssetManagement.SolidWaste
 			{
 				Result oReturnResult = null;
 				IComponent oChild = null;
-				if (false == (_wCLinkComponentBaseData.CODE != NullDefault.StringDefault))
+				if (_wCLinkComponentBaseData.CODE == NullDefault.StringDefault)
 				{
 					_wCLinkComponentBaseData.CODE = @" ";
 					_wCLinkComponentBaseData.SetNotNull("CODE");

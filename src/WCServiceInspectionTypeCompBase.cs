@@ -114,7 +114,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					blnNotifyPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					blnNotifyParent = true; ;
+					blnNotifyParent = true;
 				}
 
 				// A null value or an empty Code both clear the link, and the column then holds a
@@ -197,7 +197,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					blnNotifyPropertyChanged = true;
 					IsValid = false;
 					IsLoaded = false;
-					blnNotifyParent = true; ;
+					blnNotifyParent = true;
 				}
 
 				// A null value or a key of 0 clears the link and leaves INSPTYPEKEY at 1, the null

@@ -238,7 +238,7 @@ namespace Welririx.AssetManagement.SolidWaste
 		#region Action Methods
 		#endregion 
 
-	}; 
+	}
 
 	#region WasteContainerContentsCollection
 
@@ -277,6 +277,6 @@ namespace Welririx.AssetManagement.SolidWaste
 		#endregion
 		#region Action Methods
 		#endregion
-	};
+	}
 	#endregion
 } 

@@ -307,9 +307,7 @@ namespace Welririx.AssetManagement.SolidWaste {
 
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string tableName = null;
-
-            return (tableName);
+            return null;
         }
 
         protected override Result GetTheSchemaTable(out SchemaTable oTable)

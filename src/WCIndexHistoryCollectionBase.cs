@@ -281,7 +281,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                     {
                         _wCIndexHistoryBaseData.SetDirty("COMPKEY");
                         _wCIndexHistoryBaseData.COMPKEY = (int)value;
-                        InternalOnPropertyChanged("COMPKEY", (object)_wCIndexHistoryBaseData.COMPKEY);
+                        InternalOnPropertyChanged("COMPKEY", _wCIndexHistoryBaseData.COMPKEY);
                     }
                     if (IsEmptyValue(value))
                     {
@@ -309,7 +309,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                     {
                         _wCIndexHistoryBaseData.SetDirty("HISTKEY");
                         _wCIndexHistoryBaseData.HISTKEY = (int)value;
-                        InternalOnPropertyChanged("HISTKEY", (object)_wCIndexHistoryBaseData.HISTKEY);
+                        InternalOnPropertyChanged("HISTKEY", _wCIndexHistoryBaseData.HISTKEY);
                     }
                     if (IsEmptyValue(value))
                     {
@@ -337,7 +337,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                     {
                         _wCIndexHistoryBaseData.SetDirty("INDEXKEY");
                         _wCIndexHistoryBaseData.INDEXKEY = (int)value;
-                        InternalOnPropertyChanged("INDEXKEY", (object)_wCIndexHistoryBaseData.INDEXKEY);
+                        InternalOnPropertyChanged("INDEXKEY", _wCIndexHistoryBaseData.INDEXKEY);
                     }
                     if (IsEmptyValue(value))
                     {
@@ -364,7 +364,7 @@ public class WCIndexHistoryCollectionBase : Welririx.Core.Business.LinkComponent
                         IsLoaded = false;
                         _wCIndexHistoryBaseData.INDHISTKEY = (int)value;
                         NotifyParent();
-                        InternalOnPropertyChanged("INDHISTKEY", (object)_wCIndexHistoryBaseData.INDHISTKEY);
+                        InternalOnPropertyChanged("INDHISTKEY", _wCIndexHistoryBaseData.INDHISTKEY);
                     }
                     if (IsEmptyValue(value))
                     {

@@ -50,12 +50,8 @@ namespace Welririx.AssetManagement.SolidWaste
         {
             // Kept for older callers; it only hands the work to Add, which also sets the display
             // order.
-            Result eResult;
-
             //Call the create method.
-            eResult = this.Add();
-
-            return eResult;
+            return this.Add();
         }
         #endregion CreateServiceInspDetail
 
@@ -71,12 +67,8 @@ namespace Welririx.AssetManagement.SolidWaste
         {
             // Kept for older callers; it hands the work to Update and returns its result
             // unchanged.
-            Result eResult;
-
             //Call the update method.
-            eResult = this.Update();
-
-            return eResult;
+            return this.Update();
         }
         #endregion UpdateServiceInspDetail
 
@@ -92,12 +84,8 @@ namespace Welririx.AssetManagement.SolidWaste
         {
             // Kept for older callers; it hands the work to Delete and returns its result
             // unchanged.
-            Result eResult;
-
             //Call the delete method.
-            eResult = this.Delete();
-
-            return eResult;
+            return this.Delete();
         }
         #endregion DeleteServiceInspDetail
         #endregion

@@ -88,11 +88,11 @@ namespace Welririx.AssetManagement.SolidWaste
 				// COMPTYPE.
 				if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
 				{
-					((IComponentCode)(IWCComponentType)oChild).Code = _wCServiceInspectionTypeCompBaseData.COMPTYPE;
+					((IComponentCode)oChild).Code = _wCServiceInspectionTypeCompBaseData.COMPTYPE;
 				}
 				else if (oChild != null)
 				{
-					_wCServiceInspectionTypeCompBaseData.COMPTYPE = ((IComponentCode)(IWCComponentType)oChild).Code;
+					_wCServiceInspectionTypeCompBaseData.COMPTYPE = ((IComponentCode)oChild).Code;
 					InternalOnPropertyChanged("COMPTYPE", _wCServiceInspectionTypeCompBaseData.COMPTYPE);
 				}
 
@@ -172,11 +172,11 @@ namespace Welririx.AssetManagement.SolidWaste
 				// child's key overwrites INSPTYPEKEY and raises a change notice.
 				if (oResult[0].Code == ResultCode.CF_COMPONENT_CREATEDEFAULT)
 				{
-					((IWCServiceInspectionTypeBase)(IWCServiceInspectionType)oChild).InspectionTypeKey = _wCServiceInspectionTypeCompBaseData.INSPTYPEKEY;
+					((IWCServiceInspectionTypeBase)oChild).InspectionTypeKey = _wCServiceInspectionTypeCompBaseData.INSPTYPEKEY;
 				}
 				else if (oChild != null)
 				{
-					_wCServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IWCServiceInspectionTypeBase)(IWCServiceInspectionType)oChild).InspectionTypeKey;
+					_wCServiceInspectionTypeCompBaseData.INSPTYPEKEY = ((IWCServiceInspectionTypeBase)oChild).InspectionTypeKey;
 					InternalOnPropertyChanged("INSPTYPEKEY", _wCServiceInspectionTypeCompBaseData.INSPTYPEKEY);
 				}
 

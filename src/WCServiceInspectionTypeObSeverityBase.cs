@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.SolidWaste
 					LoadByKey();
 				}
 				bool bValueChanged = false;
-				if (_wCServiceInspectionTypeObSeverityBaseData.OBKEY != (int)value)
+				if (_wCServiceInspectionTypeObSeverityBaseData.OBKEY != value)
 				{
 					_wCServiceInspectionTypeObSeverityBaseData.SetDirty("OBKEY");
 					bValueChanged = true;
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.SolidWaste
             {
 				bool bNotifyParent = false;
 				bool bValueChanged = false;
-				if (_wCServiceInspectionTypeObSeverityBaseData.OBSEVKEY != (int)value)
+				if (_wCServiceInspectionTypeObSeverityBaseData.OBSEVKEY != value)
 				{
 					_wCServiceInspectionTypeObSeverityBaseData.SetDirty("OBSEVKEY");
 					bValueChanged = true;
@@ -227,9 +227,7 @@ namespace Welririx.AssetManagement.SolidWaste
         /// <returns>Return the Success result.</returns>
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result oResult;
-			oResult = WCServiceInspectionTypeObSeverityBase.GetSchemaTable(out oTable);
-			return oResult;
+			return WCServiceInspectionTypeObSeverityBase.GetSchemaTable(out oTable);
 		}
         /// <summary>
         /// Returns the name of physical view or physical table name.
@@ -238,10 +236,8 @@ namespace Welririx.AssetManagement.SolidWaste
         /// <returns>Returns a Result object.</returns>
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
-			Result oResult;
 			oTable = null;
-			oResult = WCServiceInspectionTypeObSeverityBase.GetSchemaTable(out oTable);
-			return oResult;
+			return WCServiceInspectionTypeObSeverityBase.GetSchemaTable(out oTable);
 		}
 		/// <summary>
 		/// Sets the value of a field.

@@ -112,14 +112,14 @@ namespace Welririx.AssetManagement.SolidWaste
 						// We know we are setting the parent field
 						// to null; therefore we need to set the
 						// key field to null now.
-						this.ObservationDefinitionKey = (int)NullDefault.IntDefault;
+						this.ObservationDefinitionKey = NullDefault.IntDefault;
 					}
 				}
  
 				if(Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					this._wCServiceInspectionTypeObservationBaseData.SetNull("INSPTYPEKEY");
-					this._wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY = (int)NullDefault.IntDefault;
+					this._wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY = NullDefault.IntDefault;
 				}
 				else
 				{
@@ -162,7 +162,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				if(Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					this._wCServiceInspectionTypeObservationBaseData.SetNull("OBKEY");
-					this._wCServiceInspectionTypeObservationBaseData.OBKEY = (int)NullDefault.IntDefault;
+					this._wCServiceInspectionTypeObservationBaseData.OBKEY = NullDefault.IntDefault;
 				}
 				else
 				{
@@ -217,7 +217,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				if(Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					this._wCServiceInspectionTypeObservationBaseData.SetNull("OBSERVATIONGROUP");
-					this._wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = (string)NullDefault.StringDefault;
+					this._wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = NullDefault.StringDefault;
 				}
 				else
 				{
@@ -266,7 +266,7 @@ namespace Welririx.AssetManagement.SolidWaste
 				if(Welririx.Core.Business.Component.IsEmptyValue(value))
 				{
 					this._wCServiceInspectionTypeObservationBaseData.SetNull("OBUM");
-					this._wCServiceInspectionTypeObservationBaseData.OBUM = (string)NullDefault.StringDefault;
+					this._wCServiceInspectionTypeObservationBaseData.OBUM = NullDefault.StringDefault;
 				}
 				else
 				{
@@ -550,19 +550,19 @@ namespace Welririx.AssetManagement.SolidWaste
 		/// </summary>
 		public override void SetDefaultValues()
 		{
-			this._wCServiceInspectionTypeObservationBaseData.ADDBY = (string)NullDefault.StringDefault;
-			this._wCServiceInspectionTypeObservationBaseData.ADDDTTM = (DateTime)NullDefault.DateTimeDefault;
-			this._wCServiceInspectionTypeObservationBaseData.EXPDATE = (DateTime)NullDefault.DateTimeDefault;
-			this._wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY = (int)NullDefault.IntDefault;
-			this._wCServiceInspectionTypeObservationBaseData.MODBY = (string)NullDefault.StringDefault;
-			this._wCServiceInspectionTypeObservationBaseData.MODDTTM = (DateTime)NullDefault.DateTimeDefault;
-			this._wCServiceInspectionTypeObservationBaseData.OBCODE = (string)NullDefault.StringDefault;
-			this._wCServiceInspectionTypeObservationBaseData.OBDESC = (string)NullDefault.StringDefault;
-			this._wCServiceInspectionTypeObservationBaseData.OBKEY = (int)NullDefault.IntDefault;
-			this._wCServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME = (string)NullDefault.StringDefault;
-			this._wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = (string)NullDefault.StringDefault;
-			this._wCServiceInspectionTypeObservationBaseData.OBUM = (string)NullDefault.StringDefault;
-			this._wCServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR = (double)NullDefault.DoubleDefault;
+			this._wCServiceInspectionTypeObservationBaseData.ADDBY = NullDefault.StringDefault;
+			this._wCServiceInspectionTypeObservationBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+			this._wCServiceInspectionTypeObservationBaseData.EXPDATE = NullDefault.DateTimeDefault;
+			this._wCServiceInspectionTypeObservationBaseData.INSPTYPEKEY = NullDefault.IntDefault;
+			this._wCServiceInspectionTypeObservationBaseData.MODBY = NullDefault.StringDefault;
+			this._wCServiceInspectionTypeObservationBaseData.MODDTTM = NullDefault.DateTimeDefault;
+			this._wCServiceInspectionTypeObservationBaseData.OBCODE = NullDefault.StringDefault;
+			this._wCServiceInspectionTypeObservationBaseData.OBDESC = NullDefault.StringDefault;
+			this._wCServiceInspectionTypeObservationBaseData.OBKEY = NullDefault.IntDefault;
+			this._wCServiceInspectionTypeObservationBaseData.OBSDETAILPAGENAME = NullDefault.StringDefault;
+			this._wCServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = NullDefault.StringDefault;
+			this._wCServiceInspectionTypeObservationBaseData.OBUM = NullDefault.StringDefault;
+			this._wCServiceInspectionTypeObservationBaseData.WEIGHTINGFACTOR = NullDefault.DoubleDefault;
 			base.SetDefaultValues();
 		}
 		#endregion Public methods

@@ -187,7 +187,7 @@ namespace Welririx.AssetManagement.SolidWaste {
                     oTable.ProductFamily = "AssetManagement.SolidWaste";
                     oTable.HasNullRec= true;
                     oTable.Moniker = "Welririx.AssetManagement.SolidWaste.WasteContainerCondition";
-                    oTable.TableType = (TableType)(Welririx.Core.Data.TableType.Moduled +Welririx.Core.Data.TableType.Standard);
+                    oTable.TableType = Welririx.Core.Data.TableType.Moduled +Welririx.Core.Data.TableType.Standard;
                     SchemaColumn oColumn;
                     // Create the SchemaColumn object ADDBY
                     oColumn = new SchemaColumn();
@@ -301,8 +301,7 @@ namespace Welririx.AssetManagement.SolidWaste {
         /// <param name="sFKCommonID">A string of FK classification for the child collection.</param>
         /// <returns>table name of the child collection</returns>
         public static string GetTableNameOfChildCollection(string sFKCommonID) {
-            string sResult = null;
-            return sResult;
+            return null;
         }
 
         #endregion StaticRoutines

@@ -100,8 +100,8 @@ namespace Welririx.AssetManagement.SolidWaste
         {
             get
             {
-                if ((ExpireDate == NullDefault.DateTimeDefault || ((DateTime)ExpireDate).Date >= (DateTime.Now.Date)) &&
-                    (EffectiveDate == NullDefault.DateTimeDefault || ((DateTime)EffectiveDate).Date <= (DateTime.Now.Date)))
+                if ((ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= (DateTime.Now.Date)) &&
+                    (EffectiveDate == NullDefault.DateTimeDefault || EffectiveDate.Date <= (DateTime.Now.Date)))
                 {
                     return true;
                 }

@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             Assert.True(typeDetail.Delete().IsSuccess);
 
             WCServiceInspectionTypeIndexCollection indexes = New<WCServiceInspectionTypeIndexCollection>();
-            Assert.True(indexes.GetIndexByInspKey(10, out Hashtable none).IsNoDataFound);
+            Assert.True(indexes.GetIndexByInspKey(10, out _).IsNoDataFound);
             foreach (string name in new[] { "FULLNESS", "DAMAGE" })
             {
                 AssetInspectionIndex index = New<AssetInspectionIndex>();

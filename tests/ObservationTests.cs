@@ -120,7 +120,7 @@ namespace Welririx.AssetManagement.SolidWaste.Tests
             order.WorkOrderNumber = 99;
             observation.WorkOrder = order;
 
-            long[] codes = observation.Add().Select(r => r.Code).Where(c => c > 8807000 - 1).ToArray();
+            long[] codes = observation.Add().Select(r => r.Code).Where(c => c >= 8807000).ToArray();
 
             Assert.Equal(new long[] { 8807000, 8807003, 8807005, 8807006, 8807008, 8807001 }, codes);
             WCServiceInspectionObservation keyless = Observation(0, 1, 2);
